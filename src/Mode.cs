@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public enum Mode
+{
+    /// <summary>
+    /// No code shown here reads these values; keep the order if they are saved by index.
+    /// </summary>
+    Left, 
+    Right, 
+    Center, 
+    Top, 
+    TopLeft, 
+    TopRight, 
+    Bottom, 
+    BottomLeft, 
+    BottomRight
+}

@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using RuntimeServices = Boo.Lang.Runtime.RuntimeServices;
+
+[Serializable]
+public class VirajManager : MonoBehaviour
+{
+	public GameObject engel1;
+	public GameObject engel2;
+	public GameObject engel3;
+	public GameObject engel4;
+
+	public virtual void Start()
+	{
+		// The int overload of Random.Range excludes its maximum, so the result lies between 1 and
+		// 6.
+		int a = UnityEngine.Random.Range(1, 7);
+	}
+
+	public virtual void Main()
+	{
+	}
+}

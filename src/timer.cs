@@ -1,0 +1,211 @@
+using UnityEngine;
+
+public class timer : MonoBehaviour
+{
+    public float timeScore;
+    static public int dakika;
+    static public int saniye;
+    public GameObject timeDisplay;
+    static public int salise;
+    public int lapDakikia;
+    public int lapSaniye;
+    public int lapSalise;
+    public float raceTime = 3.5f;
+    public GameObject raceTimeText;
+    public GameObject rakipCar;
+    public Rigidbody playerCar;
+    static public bool race = false;
+    static public bool finish = false;
+    static public bool resumeButtonBasildi = false;
+    static public bool pause = false;
+    public GameObject tmp;
+
+    public virtual void Start()
+    {
+        dakika = 0;
+        saniye = 0;
+        salise = 0;
+        resumeButtonBasildi = false;
+        finish = false;
+        race = false;
+        ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = raceTime.ToString();
+        pause = false;
+
+        if (Application.loadedLevelName == "sceneC")
+        {
+            tmp = GameObject.Find("geriSayimC");
+            ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+        }
+
+        else if (Application.loadedLevelName == "scene")
+        {
+            rakipCar = GameObject.Find("Rakip Araba");
+            rakipCar.gameObject.name = "Rival car";
+        }
+    }
+
+    /// <summary>
+    /// raceTime starts at 3.5 and counts down. Above 3 it shows "wait", from 1 to 3 it shows the
+    /// rounded number, and from 0 to 0.5 it shows "Go" and releases the player car. Values from 0.5
+    /// to 1 and below 0 reach the last branch, which runs the race clock while the game is not
+    /// paused.
+    /// </summary>
+    public virtual void Update()
+    {
+        bool a = true;
+        string geriSayim;
+
+        if (Application.loadedLevelName == "scene")
+        {
+            if (finish == false)
+            {
+                raceTime -= Time.deltaTime;
+
+                if (raceTime > 3)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+                }
+
+                else if (raceTime >= 1 && raceTime < 4)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = Mathf.Round(raceTime).ToString();
+                }
+
+                else if (raceTime >= 0 && raceTime < 0.5f)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "Go";
+                    playerCar.isKinematic = false;
+                    playerCar.WakeUp();
+                    race = true;
+                }
+
+                else if (pause == false)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
+                    raceTimer();
+
+                    // After a resume, the cars are made non-kinematic again once and the flag is
+                    // cleared.
+                    if (resumeButtonBasildi == a)
+                    {
+                        ((Rigidbody)rakipCar.GetComponent(typeof(Rigidbody))).isKinematic = false;
+                        playerCar.rigidbody.isKinematic = false;
+                        resumeButtonBasildi = false;
+                    }
+                }
+            }
+
+            else
+            {
+                ((Rigidbody)rakipCar.GetComponent(typeof(Rigidbody))).isKinematic = true;
+                playerCar.rigidbody.isKinematic = true;
+            }
+        }
+
+        else if (Application.loadedLevelName == "sceneC")
+        {
+            if (finish == false)
+            {
+                // In sceneC the countdown is read from the "geriSayimC" text. While it says
+                // "wait", raceTime keeps its previous value. Any other text must parse as a
+                // number.
+                geriSayim = ((TextMesh)tmp.GetComponent(typeof(TextMesh))).text;
+
+                if (geriSayim != "wait")
+                    raceTime = (float)System.Convert.ToDouble(geriSayim);
+
+                if (raceTime > 3) 
+                {
+                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+                }
+
+                else if (raceTime >= 1 && raceTime < 4)
+                {
+                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = Mathf.Round(raceTime).ToString();
+                }
+
+                else if (raceTime >= 0 && raceTime < 0.5f)
+                {
+                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = "Go";
+                    playerCar.isKinematic = false;
+                    playerCar.WakeUp();
+                    race = true;
+                }
+
+                else if (pause == false)
+                {
+                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
+                    raceTimer();
+
+                    if (resumeButtonBasildi == a)
+                    {
+                        playerCar.rigidbody.isKinematic = false;
+                        resumeButtonBasildi = false;
+                    }
+                }
+            }
+
+            else
+            {
+                playerCar.rigidbody.isKinematic = true;
+            }
+        }
+
+        else if (Application.loadedLevelName == "sceneMP")
+        {
+            if (finish == false)
+            {
+                raceTime -= Time.deltaTime;
+
+                if (raceTime > 3)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+                }
+
+                else if (raceTime >= 1 && raceTime < 4)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = Mathf.Round(raceTime).ToString();
+                }
+
+                else if (raceTime >= 0 && raceTime < 0.5f)
+                {
+                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "Go";
+                    playerCar.isKinematic = false;
+                    playerCar.WakeUp();
+                    race = true;
+                }
+
+                else if (pause == false)
+                {
+                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
+                    raceTimer();
+
+                    if (resumeButtonBasildi == a)
+                    {
+                        playerCar.rigidbody.isKinematic = false;
+                        resumeButtonBasildi = false;
+                    }
+                }
+            }
+
+            else
+            {
+                playerCar.rigidbody.isKinematic = true;
+            }
+        }
+    }
+		
+	public virtual void raceTimer()
+	{
+		timeScore = timeScore + Time.deltaTime;
+		// For example, a timeScore of 125.7 gives dakika 2 and saniye 5.
+		dakika = (int) (timeScore / 60);
+		saniye = (int) (timeScore - (dakika * 60));
+		// The hundredths come from Time.time, not from timeScore, so they do not stop while
+		// paused.
+		salise = (int) (Time.time * 100);
+		salise = salise % 100;
+		((TextMesh) timeDisplay.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", dakika, saniye, salise);
+		((TextMesh) timeDisplay.GetComponent(typeof(TextMesh))).text = "time: " + string.Empty + dakika + ":" + saniye + ":" + salise + "    |";
+	}
+}
