@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using UnityEngine;
 
@@ -23,6 +24,7 @@ namespace Example
 			this.save = save;
 			Scenes.Register();
 			Engine.Reset();
+			NewProcess();
 			if (save != null) PlayerPrefs.Load(save); else PlayerPrefs.DeleteAll();
 			if (current == null)
 			{
@@ -30,6 +32,18 @@ namespace Example
 				Engine.SceneLoaded += scene => { if (current != null) current.Loaded(scene); };
 			}
 			current = this;
+		}
+
+		/// <summary>The scripts' static fields as a newly started game has them.</summary>
+		static void NewProcess()
+		{
+			foreach (Type t in typeof(menuKodlar).Assembly.GetTypes())
+			{
+				if (!typeof(MonoBehaviour).IsAssignableFrom(t)) continue;
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+					if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+				if (t.TypeInitializer != null) t.TypeInitializer.Invoke(null, null);
+			}
 		}
 
 		public bool Quit { get { return Engine.QuitRequested; } }
@@ -88,7 +102,7 @@ namespace Example
 
 		public string Wait(float seconds) { return Step(() => Engine.Run(seconds)); }
 
-		public string Type(string text) { return Step(() => { Engine.Type(text); Engine.Frame(); }); }
+		public string Type(string text) { return Step(() => { Engine.Type(text); output.Append("  typed \"" + text + "\"\n"); Engine.Frame(); }); }
 
 		public string Tilt(float x) { return Step(() => { Input.acceleration = new Vector3(x, 0, 0); Engine.Frame(); }); }
 
@@ -151,6 +165,7 @@ namespace Example
 					r == null ? null : r.enabled ? "drawn" : "not drawn",
 					a == null || a.clip == null ? null : a.clip + (a[a.clip].speed < 0 ? " backwards" : "") + "#" + a.played,
 					c == null ? null : c.enabled ? "camera on" : "camera off",
+					c == null ? null : g.transform.position.ToString(),
 				};
 			}
 			return s;
@@ -176,11 +191,12 @@ namespace Example
 				if (after[0] != "shown") continue;
 				if (after[1] != before[1] || before[0] != "shown" && !string.IsNullOrEmpty(after[1]))
 					output.Append("  " + Name(g) + " says \"" + after[1] + "\"\n");
-				if (after[2] != before[2]) output.Append("  " + Name(g) + " colour " + after[2] + "\n");
+				if (after[2] != before[2] || before[0] != "shown" && after[2] != null) output.Append("  " + Name(g) + " colour " + after[2] + "\n");
 				if (after[3] != before[3]) output.Append("  " + Name(g) + " texture " + after[3] + "\n");
 				if (after[4] != before[4]) output.Append("  " + Name(g) + " " + after[4] + "\n");
 				if (after[5] != before[5] && after[5] != null) output.Append("  " + Name(g) + " plays " + after[5].Split('#')[0] + "\n");
 				if (after[6] != before[6]) output.Append("  " + Name(g) + " " + after[6] + "\n");
+				if (after[7] != before[7]) output.Append("  " + Name(g) + " moves to " + after[7] + "\n");
 			}
 			foreach (var kv in shot)
 				if (!now.ContainsKey(kv.Key) && kv.Value[0] == "shown") output.Append("  gone: " + Name(kv.Key) + "\n");

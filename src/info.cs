@@ -71,8 +71,18 @@ public class info : MonoBehaviour {
 		isimGir = true;
 	}
 
+	/// <summary>
+	/// While isimGir is set, the name field takes what the player types into isim.
+	/// </summary>
+	public void  OnGUI ()
+	{
+		if (isimGir)
+			isim = GUI.TextField(new Rect(Screen.width / 2 - 100, Screen.height / 2, 200, 40), isim);
+	}
+
 	public void  okButton ()
 	{
+		PlayerPrefs.SetString("player name", isim);
 		Application.LoadLevel("loading"); 
 		loading.sahneIsmi = "lobby";
 	}

@@ -444,7 +444,7 @@ public class menuKodlar : MonoBehaviour{
                 kaydirmaIzni = true;
             }else if(SinglePlayer3.active == true){
                 SinglePlayer3.animation["bolumlerButton2"].speed = -1;
-                SinglePlayer3.animation["bolumlerButton2"].time = SinglePlayer1.animation["bolumlerButton2"].length;
+                SinglePlayer3.animation["bolumlerButton2"].time = SinglePlayer3.animation["bolumlerButton2"].length;
                 SinglePlayer3.animation.Play("bolumlerButton2");
                 SinglePlayer2.active = true;
                 SinglePlayer2.animation["bolumlerButton"].speed = -1;
