@@ -17,6 +17,8 @@ namespace Example
 			Engine.Register("lobby", () => { Begin(); Lobby(); });
 			Engine.Register("loading", () => { Begin(); Build.Obj("loading").AddComponent<loading>(); });
 			Engine.Register("info", () => { Begin(); Info(); });
+			Engine.Register("scene", () => { Begin(); Race(true); });
+			Engine.Register("sceneC", () => { Begin(); Race(false); });
 		}
 
 		static void Begin()
@@ -35,7 +37,158 @@ namespace Example
 		/// <summary>A line on the race, printed after each command there; null elsewhere.</summary>
 		public static string Status()
 		{
-			return null;
+			GameObject car = GameObject.FindWithTag("Player");
+			if (car == null) return null;
+			Vector3 p = car.transform.position;
+			string line = string.Format("the car is at x {0:0.0}, {1:0.0} along the road, going {2:0.0}", p.x, p.z,
+				car.rigidbody.isKinematic ? 0 : car.GetComponent<arabaKontrol>().anlikHiz);
+			GameObject rival = GameObject.Find("Rival car");
+			if (rival != null) line += string.Format("; the rival is {0:0.0} along", rival.transform.position.z);
+			foreach (GameObject g in Engine.Objects)
+			{
+				wayPointFollow t = g.GetComponent<wayPointFollow>();
+				if (t != null && g.activeInHierarchy)
+					line += string.Format("; {0} at x {1:0.0}, {2:0.0} along, {3} at {4}{5}", g.name, g.transform.position.x, g.transform.position.z,
+						t.yon == "gidis" ? "going" : "coming back", t.speed, t.takipEt ? "" : ", pushed");
+			}
+			return line;
+		}
+
+		/// <summary>
+		/// The race along +z: the road ("zemin") between two grass strips ("cimen"), the finish at
+		/// 200, the player's car on its lane with its ten race models, the rival ("scene" only) or
+		/// the duel server's countdown ("sceneC"), traffic, and the race and result buttons.
+		/// </summary>
+		static void Race(bool rival)
+		{
+			Box("zemin", "zemin", 0, -0.5f, 200, 24, 1, 480);
+			Box("cimen", "cimen", -26, -0.5f, 200, 28, 1, 480);
+			Box("cimen", "cimen", 26, -0.5f, 200, 28, 1, 480);
+			Box("finish", "Untagged", 0, 1, 200, 24, 4, 1).isTrigger = true;
+			Build.named["finish"].AddComponent<finishLine>();
+
+			// The player's car is put together inactive, so its scripts wake with their references set.
+			GameObject car = Build.Obj("Player", null, -4.5f, 0.5f, 0, false, "Player");
+			car.AddComponent<Rigidbody>().isKinematic = true;
+			car.AddComponent<Collider>().size = new Vector3(2, 1, 4);
+			GameObject yarisKamera = Build.Obj("YarisKamera", car, 0, 3, -8, true, "MainCamera");
+			yarisKamera.AddComponent<Camera>();
+			arabaKontrol kontrol = car.AddComponent<arabaKontrol>();
+			car.AddComponent<alinanYol>();
+			Build.Fill(car.AddComponent<cimenUyari>());
+			car.AddComponent<arabaSensorKontrol>().kamera = yarisKamera.GetComponent<Camera>();
+			car.AddComponent<haciYatmaz>();
+			car.AddComponent<kameraAanimasyon>().Alev = Engine.Prefab("Alev");
+			kontrol.frenIzi = Engine.Prefab("frenIzi");
+			kontrol.frenIzi.AddComponent<skidMarkDelete>();
+			Type[] models = { typeof(oyunAraba1), typeof(oyunAraba2), typeof(oyunAraba3), typeof(oyunAraba4), typeof(oyunAraba5),
+				typeof(oyunAraba6), typeof(oyunAraba7), typeof(oyunAraba8), typeof(oyunAraba9), typeof(oyunAraba10) };
+			kontrol.arabalar = new GameObject[10];
+			for (int i = 0; i < 10; i++)
+			{
+				GameObject model = kontrol.arabalar[i] = Build.Obj("oyunAraba" + (i + 1), car);
+				model.AddComponent<Renderer>();
+				Component script = (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(models[i]).Invoke(model, null);
+				script.GetType().GetField("araba").SetValue(script, car);
+				Build.Fill(script, model);
+				for (int w = 2; w <= 5; w++) Build.named["wheel" + w + "Obje"].active = false;
+			}
+
+			if (rival)
+			{
+				GameObject rakip = Build.Obj("Rakip Araba", null, -8.5f, 0.5f, 0);
+				rakip.AddComponent<Rigidbody>();
+				rakip.AddComponent<Collider>().size = new Vector3(2, 1, 4);
+				rakip.AddComponent<rakipAraba>().hiz = 9;
+			}
+			else
+			{
+				Build.Text("geriSayimC", null, "wait").gameObject.AddComponent<DuelloSunucu>();
+			}
+
+			// The race buttons, and the result screen with its own camera.
+			GameObject oyun = Build.Obj("OyunButtonlar");
+			GameObject pause = Build.Obj("PauseButtonlar", null, 0, 0, 0, false);
+			GameObject buttons = Build.Obj("oyuniciButtonlar");
+			receivers[""] = buttons;
+			foreach (string b in new[] { "sagButton", "solButton", "fren" })
+			{
+				TextMesh t = Build.Text(b == "fren" ? "frenButton" : b, oyun, "0");
+				t.gameObject.AddComponent<frenButonKontrol>().oyuncu = car;
+				receivers[b] = t.gameObject;
+			}
+			kontrol.sagButon = Build.named["sagButton"].GetComponent<TextMesh>();
+			kontrol.solButon = Build.named["solButton"].GetComponent<TextMesh>();
+			foreach (string w in new[] { "uyari", "spawnButton1", "spawnButton2" }) Build.Under("OyunButtonlar", w);
+			Build.Active(false, "uyari", "spawnButton1", "spawnButton2");
+			GameObject final = Build.Obj("FinalObjeler", null, 0, 0, 0, false);
+			GameObject finalKamera = Build.Obj("FinalKamera", null, 0, 20, 180, true, "MainCamera");
+			finalKamera.AddComponent<Camera>().enabled = false;
+			finalKamera.AddComponent<cameraClick2>();
+			Build.Tappable("retry", "Untagged", final, 300, 240);
+			Build.Tappable("garage", "Untagged", final, 500, 240);
+			oyuniciButtonlar ob = buttons.AddComponent<oyuniciButtonlar>();
+			ob.OyunButtonlar = oyun;
+			ob.PauseButtonlar = pause;
+			ob.FinalObjeler = final;
+			ob.FinalKamera = finalKamera.GetComponent<Camera>();
+			ob.YarisKamera = yarisKamera.GetComponent<Camera>();
+			foreach (string t in new[] { "finalYazi", "levelYazi", "sureYazi", "paraYazi", "jetonYazi", "sonucYazi", "bestTimeYazi" })
+				Build.Text(t, final);
+			Build.Obj("damga", final, 0, 0, 0, false);
+			Build.Fill(ob);
+
+			timer clock = Build.Obj("timer").AddComponent<timer>();
+			clock.playerCar = car.rigidbody;
+			clock.raceTimeText = Build.Text("raceTimeText").gameObject;
+			clock.timeDisplay = Build.Text("timeDisplay").gameObject;
+			Build.Obj("fps").AddComponent<GUIText>().gameObject.AddComponent<fpsCounter>();
+
+			// The road pieces and far objects shown only near the car.
+			yolAcKapat road = Build.Obj("yolAcKapat").AddComponent<yolAcKapat>();
+			road.metre = 60;
+			road.yol = new GameObject[11];
+			for (int i = 0; i < 11; i++) road.yol[i] = Build.Obj("yol" + (i + 1), null, 0, 0, i * 40);
+			foreach (var (name, z) in new[] { ("bina1", 120f), ("bina2", 360f) })
+			{
+				GameObject far = Build.Obj(name, null, -30, 5, z);
+				far.AddComponent<Renderer>();
+				far.AddComponent<mesafe>();
+			}
+
+			// Traffic between two waypoints, each car painted at random.
+			Transform[] points = { Build.Obj("nokta1", null, 0, 0.5f, -10).transform, Build.Obj("nokta2", null, 0, 0.5f, 430).transform };
+			Texture[] paints = { new Texture("red paint"), new Texture("blue paint"), new Texture("white paint") };
+			foreach (var (name, z) in new[] { ("trafik1", 8f), ("trafik2", 40f) })
+			{
+				GameObject t = Build.Obj(name, null, -4.5f, 0.5f, z, false);
+				t.AddComponent<Rigidbody>().isKinematic = true;
+				t.AddComponent<Collider>().size = new Vector3(2, 1, 4);
+				wayPointFollow follow = t.AddComponent<wayPointFollow>();
+				follow.waypoints = points;
+				follow.yon = "gidis";
+				randomTexture paint = t.AddComponent<randomTexture>();
+				paint.textures = paints;
+				paint.randomBitis = paints.Length;
+				Build.Fill(paint, t);
+				foreach (GameObject mesh in new[] { paint.mesh1, paint.mesh2, paint.mesh3 }) mesh.AddComponent<Renderer>();
+				t.active = true;
+			}
+
+			// Scenery at work.
+			Build.Obj("teker", null, 0, 0, 0).AddComponent<tekerPos>().hedef = car;
+			Build.Obj("pervane", null, 30, 10, 100).AddComponent<Rotate>().speed = new Vector3(0, 90, 0);
+			GameObject viraj = Build.Obj("viraj", null, 0, 0, 300, false);
+			Build.Obj("roleMacine").AddComponent<roleMacine>().viraj = viraj;
+			car.active = true;
+			clock.timeDisplay.AddComponent<hizalama>().Pozisyon = Mode.TopLeft;
+		}
+
+		static Collider Box(string name, string tag, float x, float y, float z, float sx, float sy, float sz)
+		{
+			Collider c = Build.Obj(name, null, x, y, z, true, tag).AddComponent<Collider>();
+			c.size = new Vector3(sx, sy, sz);
+			return c;
 		}
 
 		static void Lobby()
@@ -53,6 +206,7 @@ namespace Example
 			orbit.target = Build.Obj("garage floor", null, 0, 0, 50).transform;
 			cameraClick click = camera.AddComponent<cameraClick>();
 			camera.AddComponent<facebookButton2>();
+			camera.AddComponent<duello>();
 			m.Kamera = camera.GetComponent<Camera>();
 
 			// The ten garage cars, each tagged "arabaN" with its own script, wheels and bar texts.

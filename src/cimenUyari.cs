@@ -8,14 +8,14 @@ public class cimenUyari : MonoBehaviour {
 	public GameObject spawnButton2;
 
 	/// <summary>
-	/// Static, so the value is shared by every instance and by other scripts; Start resets it to 0.
+	/// Static, so the value is shared by every instance and by other scripts; Start resets it to 3.
 	/// </summary>
 	[System.NonSerialized]
 	public static float spawnSure = 3;
 
 	public void  Start ()
 	{
-		spawnSure = 0;
+		spawnSure = 3;
 	}
 
 	public void  OnCollisionStay (Collision collision)

@@ -187,6 +187,16 @@ public class oyuniciButtonlar : MonoBehaviour
         AdMobAndroid.displayInterstital();
     }
 
+    /// <summary>
+    /// The twin of Resume: shows the pause buttons and stops game time.
+    /// </summary>
+    public virtual void Pause()
+	{
+		PauseButtonlar.SetActive(true);
+		OyunButtonlar.SetActive(false);
+		Time.timeScale = 0f;
+	}
+
     public virtual IEnumerator Resume()
 	{
 		PauseButtonlar.SetActive(false);

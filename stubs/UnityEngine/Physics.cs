@@ -21,8 +21,10 @@ namespace UnityEngine
 		public bool isKinematic { get; set; }
 		public Vector3 velocity { get; set; }
 
-		/// <summary>Adds the force over one fixed step: the velocity grows by force x 0.02.</summary>
-		public void AddForce(Vector3 force) { velocity = velocity + force * Physics.fixedStep; }
+		internal Vector3 force;
+
+		/// <summary>The force acts at the next fixed step: the velocity grows by force x 0.02.</summary>
+		public void AddForce(Vector3 force) { this.force = this.force + force; }
 
 		public void WakeUp() { }
 	}
@@ -85,7 +87,11 @@ namespace UnityEngine
 			foreach (Collider c in all)
 			{
 				Rigidbody body = c.rigidbody;
-				if (body == null || body.isKinematic) continue;
+				if (body == null) continue;
+				Vector3 f = body.force;
+				body.force = Vector3.zero;
+				if (body.isKinematic) continue;
+				body.velocity = body.velocity + f * fixedStep;
 				c.transform.position = c.transform.position + body.velocity * fixedStep;
 				foreach (Collider other in all)
 				{
