@@ -20,6 +20,19 @@ namespace Tests
 			return game;
 		}
 
+		/// <summary>A game on those saved values, taken from the lobby through loading into level 1's race.</summary>
+		public static Game Race(params (string key, object value)[] saved)
+		{
+			Game game = Lobby(saved);
+			game.Tap("single player");
+			game.Tap("1 SP icon");
+			game.Wait(1.6f);
+			Assert.Equal("scene", Application.loadedLevelName);
+			return game;
+		}
+
+		public static GameObject Car() { return GameObject.FindWithTag("Player"); }
+
 		public static string Text(string name) { return GameObject.Find(name).GetComponent<TextMesh>().text; }
 
 		public static bool Shown(string name) { return GameObject.Find(name) != null; }
