@@ -71,6 +71,12 @@ namespace Example
 					Engine.Tap(new Vector3(target.transform.position.x, target.transform.position.y, 0));
 					return;
 				}
+				GameObject hidden = Engine.Objects.FirstOrDefault(g => (g.name == name || g.tag == name) && g.collider != null);
+				if (hidden != null)
+				{
+					output.Append("  " + name + (hidden.activeInHierarchy ? " can't be tapped yet\n" : " is not on the screen\n"));
+					return;
+				}
 				GameObject receiver = Scenes.Receiver(name);
 				if (receiver == null)
 				{

@@ -37,6 +37,12 @@ namespace Example
 		/// <summary>A line on the race, printed after each command there; null elsewhere.</summary>
 		public static string Status()
 		{
+			GameObject reels = GameObject.Find("slotsButtonlar");
+			if (reels != null)
+			{
+				slotMakinesi slot = GameObject.Find("slotsMachine").GetComponent<slotMakinesi>();
+				return "the reels show " + slot.makara1.text + " " + slot.makara2.text + " " + slot.makara3.text + (slot.donuyor ? ", turning" : "");
+			}
 			GameObject car = GameObject.FindWithTag("Player");
 			if (car == null) return null;
 			Vector3 p = car.transform.position;
@@ -248,6 +254,9 @@ namespace Example
 			Build.Tappable("slotsKol", "slotsKol", slots, 600, 100);
 			Build.Tappable("Durdur", "Durdur", slots, 700, 100);
 			click.slotsMachine = Build.Obj("slotsMachine", null, 0, 0, 60);
+			slotMakinesi slot = click.slotsMachine.AddComponent<slotMakinesi>();
+			for (int i = 1; i <= 3; i++)
+				typeof(slotMakinesi).GetField("makara" + i).SetValue(slot, Build.Text("makara" + i, click.slotsMachine, i.ToString()));
 
 			GameObject freeCashBack = Build.Obj("freeCashBack", null, 0, 0, 0, false);
 			click.faceKutu = Build.Tappable("faceKutu", "facebookLike", freeCashBack, 100, 200);
@@ -271,7 +280,7 @@ namespace Example
 				{
 					int n = page * 3 - 2 + k;
 					GameObject icon = Build.Tappable(n + " SP icon", "Untagged", p, 200 + 200 * k, 300);
-					icon.AddComponent<Renderer>().material.color = new Color(0.3f, 0.3f, 0.3f);
+					icon.AddComponent<Renderer>().material.color = n == 1 ? new Color(188 / 255f, 188 / 255f, 188 / 255f) : new Color(0.3f, 0.3f, 0.3f);
 					icon.collider.enabled = n == 1;
 					typeof(SinglePlayerKayit).GetField("iconLevel" + n).SetValue(levels, icon);
 					typeof(SinglePlayerKayit).GetField("SureLevel" + n).SetValue(levels, Build.Text("SureLevel" + n, icon));
@@ -298,7 +307,9 @@ namespace Example
 			Build.Active(false, buy);
 
 			Build.Obj("para").AddComponent<paraKayit>().paraYazi = Build.Text("paraYazi");
-			Build.Obj("jeton").AddComponent<jetonKayit>().jetonYazi = Build.Text("jetonYazi");
+			slot.jeton = Build.Obj("jeton").AddComponent<jetonKayit>();
+			slot.jeton.jetonYazi = Build.Text("jetonYazi");
+			Build.Fill(slot);
 			Build.Obj("videoReklamZaman").AddComponent<videoReklamZaman>();
 		}
 
