@@ -77,10 +77,16 @@ namespace Example
 					output.Append("  " + name + (hidden.activeInHierarchy ? " can't be tapped yet\n" : " is not on the screen\n"));
 					return;
 				}
-				GameObject receiver = Scenes.Receiver(name);
+				bool onScreen;
+				GameObject receiver = Scenes.Receiver(name, out onScreen);
 				if (receiver == null)
 				{
 					output.Append("  there is nothing named " + name + " to tap here\n");
+					return;
+				}
+				if (!onScreen)
+				{
+					output.Append("  the " + name + " button is not on the screen\n");
 					return;
 				}
 				receiver.SendMessage(name);
@@ -93,8 +99,9 @@ namespace Example
 		{
 			return Step(() =>
 			{
-				GameObject button = Scenes.Receiver(name);
-				if (button == null || button.GetComponent<frenButonKontrol>() == null)
+				bool onScreen;
+				GameObject button = Scenes.Receiver(name, out onScreen);
+				if (button == null || button.GetComponent<frenButonKontrol>() == null || !onScreen)
 				{
 					output.Append("  there is no button " + name + " to hold here\n");
 					return;
@@ -128,8 +135,10 @@ namespace Example
 			shot = Snapshot();
 			prefs = new Dictionary<string, object>(Engine.Prefs);
 			said = Engine.said.Count;
+			bool connected = facebookButton2.baglanti;
 			action();
 			Report();
+			if (facebookButton2.baglanti && !connected) output.Append("  Facebook login: the game counts as connected (no sign-in happens here)\n");
 			string status = Scenes.Status();
 			if (status != null) output.Append("  " + status + "\n");
 			if (save != null) PlayerPrefs.Save(save);
@@ -165,6 +174,7 @@ namespace Example
 				s[g] = new[]
 				{
 					g.activeInHierarchy ? "shown" : "hidden",
+					g.active ? "on" : "off",
 					text == null ? null : text.text,
 					r == null ? null : r.material.color.ToString(),
 					r == null || r.material.mainTexture == null ? null : r.material.mainTexture.name,
@@ -175,6 +185,22 @@ namespace Example
 				};
 			}
 			return s;
+		}
+
+		/// <summary>What a panel that has just come on shows: its objects that are on, by name.</summary>
+		static string Inside(GameObject g, Dictionary<GameObject, string[]> now)
+		{
+			List<string> names = new List<string>();
+			foreach (var kv in now)
+				if (kv.Key != g && kv.Value[0] == "shown" && kv.Value[2] == null && kv.Key.transform.parent != null && Below(kv.Key.transform, g.transform))
+					names.Add(kv.Key.name);
+			return names.Count == 0 ? "" : " (with " + string.Join(", ", names) + ")";
+		}
+
+		static bool Below(Transform t, Transform top)
+		{
+			for (Transform p = t.parent; p != null; p = p.parent) if (p == top) return true;
+			return false;
 		}
 
 		void Report()
@@ -193,16 +219,17 @@ namespace Example
 				string[] parentBefore, parentAfter;
 				bool parentTurned = p != null && shot.TryGetValue(p.gameObject, out parentBefore) && now.TryGetValue(p.gameObject, out parentAfter)
 					&& parentBefore[0] != parentAfter[0] && parentAfter[0] == after[0];
-				if (before[0] != after[0] && !parentTurned) output.Append("  " + after[0] + ": " + Name(g) + "\n");
+				if (before[0] != after[0] && (!parentTurned || before[1] != after[1]))
+					output.Append("  " + after[0] + ": " + Name(g) + (before[0] != after[0] && after[0] == "shown" ? Inside(g, now) : "") + "\n");
 				if (after[0] != "shown") continue;
-				if (after[1] != before[1] || before[0] != "shown" && !string.IsNullOrEmpty(after[1]))
-					output.Append("  " + Name(g) + " says \"" + after[1] + "\"\n");
-				if (after[2] != before[2] || before[0] != "shown" && after[2] != null) output.Append("  " + Name(g) + " colour " + after[2] + "\n");
-				if (after[3] != before[3]) output.Append("  " + Name(g) + " texture " + after[3] + "\n");
-				if (after[4] != before[4]) output.Append("  " + Name(g) + " " + after[4] + "\n");
-				if (after[5] != before[5] && after[5] != null) output.Append("  " + Name(g) + " plays " + after[5].Split('#')[0] + "\n");
-				if (after[6] != before[6]) output.Append("  " + Name(g) + " " + after[6] + "\n");
-				if (after[7] != before[7]) output.Append("  " + Name(g) + " moves to " + after[7] + "\n");
+				if (after[2] != before[2] || before[0] != "shown" && !string.IsNullOrEmpty(after[2]))
+					output.Append("  " + Name(g) + " says \"" + after[2] + "\"\n");
+				if (after[3] != before[3] || before[0] != "shown" && after[3] != null && after[3] != Color.white.ToString()) output.Append("  " + Name(g) + " colour " + after[3] + "\n");
+				if (after[4] != before[4] || before[0] != "shown" && after[4] != null) output.Append("  " + Name(g) + " texture " + after[4] + "\n");
+				if (after[5] != before[5]) output.Append("  " + Name(g) + " " + after[5] + "\n");
+				if (after[6] != before[6] && after[6] != null) output.Append("  " + Name(g) + " plays " + after[6].Split('#')[0] + "\n");
+				if (after[7] != before[7]) output.Append("  " + Name(g) + " " + after[7] + "\n");
+				if (after[8] != before[8]) output.Append("  " + Name(g) + " moves to " + after[8] + "\n");
 			}
 			foreach (var kv in shot)
 				if (!now.ContainsKey(kv.Key) && kv.Value[0] == "shown") output.Append("  gone: " + Name(kv.Key) + "\n");

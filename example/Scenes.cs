@@ -9,8 +9,20 @@ namespace Example
 {
 	public static class Scenes
 	{
-		/// <summary>The object whose scripts get the scene's UI button messages, by button name; "" for any other name.</summary>
-		static readonly Dictionary<string, GameObject> receivers = new Dictionary<string, GameObject>();
+		/// <summary>The scene's UI buttons: the object whose scripts get the button's message, and the objects it stands on (on screen while one of them is).</summary>
+		static readonly Dictionary<string, (GameObject target, string[] on)> buttons = new Dictionary<string, (GameObject, string[])>();
+
+		static void Buttons(GameObject target, string[] names, params string[] on)
+		{
+			foreach (string n in names) buttons[n] = (target, on);
+		}
+
+		static string[] Numbered(string prefix, int from, int to, string suffix = "")
+		{
+			List<string> names = new List<string>();
+			for (int i = from; i <= to; i++) names.Add(prefix + i + suffix);
+			return names.ToArray();
+		}
 
 		public static void Register()
 		{
@@ -24,14 +36,18 @@ namespace Example
 		static void Begin()
 		{
 			Build.named.Clear();
-			receivers.Clear();
+			buttons.Clear();
 		}
 
-		public static GameObject Receiver(string button)
+		/// <summary>The script object of the UI button of that name, null when the scene has none; onScreen tells whether the player can see it.</summary>
+		public static GameObject Receiver(string button, out bool onScreen)
 		{
-			GameObject g;
-			if (receivers.TryGetValue(button, out g) || receivers.TryGetValue("", out g)) return g;
-			return null;
+			(GameObject target, string[] on) b;
+			onScreen = false;
+			if (!buttons.TryGetValue(button, out b)) return null;
+			foreach (string n in b.on)
+				if (Build.named[n].activeInHierarchy) onScreen = true;
+			return b.target;
 		}
 
 		/// <summary>A line on the race, printed after each command there; null elsewhere.</summary>
@@ -116,12 +132,13 @@ namespace Example
 			GameObject oyun = Build.Obj("OyunButtonlar");
 			GameObject pause = Build.Obj("PauseButtonlar", null, 0, 0, 0, false);
 			GameObject buttons = Build.Obj("oyuniciButtonlar");
-			receivers[""] = buttons;
+			Buttons(buttons, new[] { "Pause" }, "OyunButtonlar");
+			Buttons(buttons, new[] { "Resume", "Garage", "RaceAgain", "TouchControl", "SensorControl", "SoundButton" }, "PauseButtonlar");
 			foreach (string b in new[] { "sagButton", "solButton", "fren" })
 			{
 				TextMesh t = Build.Text(b == "fren" ? "frenButton" : b, oyun, "0");
 				t.gameObject.AddComponent<frenButonKontrol>().oyuncu = car;
-				receivers[b] = t.gameObject;
+				Buttons(t.gameObject, new[] { b }, t.gameObject.name);
 			}
 			kontrol.sagButon = Build.named["sagButton"].GetComponent<TextMesh>();
 			kontrol.solButon = Build.named["solButton"].GetComponent<TextMesh>();
@@ -200,7 +217,6 @@ namespace Example
 		static void Lobby()
 		{
 			GameObject menu = Build.Obj("menu");
-			receivers[""] = menu;
 			menu.AddComponent<AudioSource>();
 			menuKodlar m = menu.AddComponent<menuKodlar>();
 
@@ -306,6 +322,31 @@ namespace Example
 			Build.Under("garage", buy);
 			Build.Active(false, buy);
 
+			// The menu's UI buttons, each standing on its panel.
+			Buttons(menu, new[] { "startButton", "info" }, "StartButton");
+			Buttons(menu, new[] { "garageButton" }, "GarageButton");
+			Buttons(menu, new[] { "profileButton" }, "ProfileButton");
+			Buttons(menu, new[] { "slotsButton" }, "SlotsButton");
+			Buttons(menu, new[] { "freeCash" }, "GiftButton");
+			Buttons(menu, new[] { "exitButton" }, "ExitButton");
+			Buttons(menu, new[] { "SoundButton2" }, "soundOnButton", "soundOffButton");
+			Buttons(menu, new[] { "sagOkButton", "solOkButton", "upgradeButton", "colorButton", "wheelButton", "backButton" }, "garage");
+			for (int i = 2; i <= 10; i++) Buttons(menu, new[] { "araba" + i + "BuyButton" }, "araba" + i + "Buy");
+			foreach (string stat in new[] { "Speed", "Acceleration", "Handling", "Nitro" })
+				Buttons(menu, new[] { stat + "Buy" }, Numbered(stat + "Buy", 4, 20, "00"));
+			Buttons(menu, new[] { "backButtonUpgrade" }, "upgradeButtonlar");
+			Buttons(menu, Numbered("renk", 1, 12), "color");
+			Buttons(menu, new[] { "backButtonColor" }, "color");
+			Buttons(menu, new[] { "colorBuyButton" }, "buyColor");
+			Buttons(menu, new[] { "colorUseButton" }, "useColor");
+			Buttons(menu, Numbered("wheel", 1, 5), "wheelButtonlar");
+			Buttons(menu, new[] { "backButtonWheel" }, "wheelButtonlar");
+			Buttons(menu, new[] { "wheelBuyButton" }, "buy250", "buy375", "buy550", "buy750", "buy1000");
+			Buttons(menu, new[] { "wheelUseButton" }, "useWheel");
+			Buttons(menu, new[] { "SpOkYukari", "SpOkAsagi" }, "SinglePlayerButtonlar");
+			Buttons(menu, new[] { "backButtonSP" }, "SinglePlayerButtonlar", "MultiplayerButtonlar");
+			Buttons(menu, new[] { "backButtonSlots" }, "slotsButtonlar");
+
 			Build.Obj("para").AddComponent<paraKayit>().paraYazi = Build.Text("paraYazi");
 			slot.jeton = Build.Obj("jeton").AddComponent<jetonKayit>();
 			slot.jeton.jetonYazi = Build.Text("jetonYazi");
@@ -316,8 +357,11 @@ namespace Example
 		static void Info()
 		{
 			GameObject g = Build.Obj("info");
-			receivers[""] = g;
 			info script = g.AddComponent<info>();
+			string[] steps = { "nextProfile", "nextGarage", "nextSlots", "nextFreeCash", "nextStart", "nextEkran" };
+			for (int i = 0; i < steps.Length; i++) Buttons(g, new[] { steps[i] }, "ekran" + (i + 1));
+			Buttons(g, new[] { "faceLogin", "nameLogin" }, "ekran7");
+			Buttons(g, new[] { "okButton" }, "ekran8");
 			script.ekranlar = new GameObject[8];
 			for (int i = 0; i < 8; i++) script.ekranlar[i] = Build.Obj("ekran" + (i + 1), null, 0, 0, 0, i == 0);
 		}

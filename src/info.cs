@@ -82,7 +82,8 @@ public class info : MonoBehaviour {
 
 	public void  okButton ()
 	{
-		PlayerPrefs.SetString("player name", isim);
+		if (isimGir)
+			PlayerPrefs.SetString("player name", isim);
 		Application.LoadLevel("loading"); 
 		loading.sahneIsmi = "lobby";
 	}

@@ -155,6 +155,7 @@ namespace Tests
 			game.Wait(0.5f);
 			Assert.True(Car().transform.position.z > z + 2);
 			Assert.Equal(0.5f, Car().transform.position.y, 2);
+			game.Tap("Pause");
 			game.Tap("Garage");
 			game.Wait(1.6f);
 			Assert.Equal("lobby", Application.loadedLevelName);
