@@ -91,6 +91,12 @@ namespace Example
 				}
 				receiver.SendMessage(name);
 				Engine.Frame();
+				// A race button is let go again as the finger leaves it.
+				if (receiver.GetComponent<frenButonKontrol>() != null)
+				{
+					receiver.SendMessage(name == "fren" ? "frenCek" : "ButtonSifirla");
+					Engine.Frame();
+				}
 			});
 		}
 
@@ -168,6 +174,7 @@ namespace Example
 			foreach (GameObject g in Engine.Objects)
 			{
 				TextMesh text = g.GetComponent<TextMesh>();
+				GUIText label = g.GetComponent<GUIText>();
 				Renderer r = g.renderer;
 				Animation a = g.animation;
 				Camera c = g.camera;
@@ -175,7 +182,7 @@ namespace Example
 				{
 					g.activeInHierarchy ? "shown" : "hidden",
 					g.active ? "on" : "off",
-					text == null ? null : text.text,
+					text != null ? text.text : label != null ? label.text : null,
 					r == null ? null : r.material.color.ToString(),
 					r == null || r.material.mainTexture == null ? null : r.material.mainTexture.name,
 					r == null ? null : r.enabled ? "drawn" : "not drawn",

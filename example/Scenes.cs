@@ -358,10 +358,7 @@ namespace Example
 		{
 			GameObject g = Build.Obj("info");
 			info script = g.AddComponent<info>();
-			string[] steps = { "nextProfile", "nextGarage", "nextSlots", "nextFreeCash", "nextStart", "nextEkran" };
-			for (int i = 0; i < steps.Length; i++) Buttons(g, new[] { steps[i] }, "ekran" + (i + 1));
-			Buttons(g, new[] { "faceLogin", "nameLogin" }, "ekran7");
-			Buttons(g, new[] { "okButton" }, "ekran8");
+			Buttons(g, new[] { "nextProfile", "nextGarage", "nextSlots", "nextFreeCash", "nextStart", "nextEkran", "faceLogin", "nameLogin", "okButton" }, "info");
 			script.ekranlar = new GameObject[8];
 			for (int i = 0; i < 8; i++) script.ekranlar[i] = Build.Obj("ekran" + (i + 1), null, 0, 0, 0, i == 0);
 		}

@@ -20,7 +20,8 @@ public class alinanYol : MonoBehaviour
 	{
 		if (timer.race == true && timer.finish == false)
 		{
-			yol = yol + Vector3.Distance(transform.position, sonPoz);
+			// Only the way made along the car's forward counts, not a jump back onto the lane.
+			yol = yol + Mathf.Abs(Vector3.Dot(transform.position - sonPoz, transform.forward));
 			yarisPara = (int) yol;
 		}
 		sonPoz = transform.position;

@@ -43,5 +43,30 @@ namespace Tests
 			Assert.False(Shown("pencere"));
 			Assert.True(CarCamAround.izin);
 		}
+	
+		[Fact]
+		public void SaveIsKeptBetweenRuns()
+		{
+			string save = System.IO.Path.GetTempFileName();
+			System.IO.File.Delete(save);
+			try
+			{
+				var game = new Example.Game(save);
+				game.Start();
+				game.Wait(2);
+				game.Tap("nameLogin");
+				game.Type("a=b\\e");
+				game.Tap("okButton");
+				game = new Example.Game(save);
+				Assert.Equal("a=b\\e", PlayerPrefs.GetString("player name"));
+				game.Start();
+				Assert.Equal("lobby", Application.loadedLevelName);
+				Assert.Equal("500", Text("paraYazi"));
+			}
+			finally
+			{
+				System.IO.File.Delete(save);
+			}
+		}
 	}
 }

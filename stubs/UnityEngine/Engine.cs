@@ -52,6 +52,9 @@ namespace UnityEngine
 			Application.quit = false;
 			Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 			Input.acceleration = Vector3.zero;
+			Input.mousePosition = Vector3.zero;
+			AudioListener.volume = 1;
+			fixedTime = waitClock = 0;
 			Input.typed = null;
 			Input.fire1Down = false;
 		}
@@ -60,11 +63,15 @@ namespace UnityEngine
 		public static void LoadScene(string scene)
 		{
 			Application.levelToLoad = null;
+			Action builder;
+			if (!scenes.TryGetValue(scene, out builder))
+			{
+				Say("there is no scene named " + scene);
+				return;
+			}
 			if (SceneLoading != null) SceneLoading(scene);
 			Clear();
 			Application.loadedLevelName = scene;
-			Action builder;
-			if (!scenes.TryGetValue(scene, out builder)) throw new ArgumentException("no scene named " + scene);
 			builder();
 			if (SceneLoaded != null) SceneLoaded(scene);
 		}
@@ -72,7 +79,7 @@ namespace UnityEngine
 		/// <summary>Runs frames for that many seconds of real time.</summary>
 		public static void Run(float seconds)
 		{
-			int n = (int)Math.Round(seconds / frameTime);
+			int n = Math.Max(1, (int)Math.Round(seconds / frameTime));
 			for (int i = 0; i < n && !Application.quit; i++) Frame();
 		}
 
@@ -89,7 +96,11 @@ namespace UnityEngine
 
 		static void Clear()
 		{
-			foreach (GameObject g in objects) g.destroyed = true;
+			foreach (GameObject g in objects)
+			{
+				g.destroyed = true;
+				foreach (Component c in g.components) c.destroyed = true;
+			}
 			objects.Clear();
 			routines.Clear();
 			doomed.Clear();
@@ -109,7 +120,7 @@ namespace UnityEngine
 			waitClock += Time.timeScale == 0 ? dt : Time.deltaTime;
 
 			foreach (MonoBehaviour b in Behaviours())
-				if (!started.Contains(b) && awoken.Contains(b))
+				if (!started.Contains(b) && awoken.Contains(b) && b.enabled && b.gameObject.activeInHierarchy)
 				{
 					started.Add(b);
 					Call(b, "Start");
@@ -226,10 +237,11 @@ namespace UnityEngine
 				if (!hasValue || one != null) continue;
 				Type p = ps[0].ParameterType;
 				if (value == null ? !p.IsValueType : p.IsInstanceOfType(value)) { one = m; arg = value; }
-				else if (value is IConvertible && p.IsPrimitive)
+				else if (value is int && (p == typeof(float) || p == typeof(double) || p == typeof(long)))
 				{
 					// An int reaches a float parameter, as reflection widens it.
-					try { arg = Convert.ChangeType(value, p); one = m; } catch (Exception) { }
+					arg = Convert.ChangeType(value, p);
+					one = m;
 				}
 			}
 			if (one != null) { Invoke(c, one, new[] { arg }); return true; }
@@ -316,6 +328,7 @@ namespace UnityEngine
 				return;
 			}
 			GameObject g = (GameObject)o;
+			foreach (Component c in g.components) c.destroyed = true;
 			foreach (Transform t in g.transform) Remove(t.gameObject);
 			objects.Remove(g);
 			g.inScene = false;
@@ -323,10 +336,12 @@ namespace UnityEngine
 		}
 
 		/// <summary>A copy of the object and its children in the scene; references inside the copied tree point at the copies.</summary>
-		internal static GameObject Copy(GameObject source, Transform parent)
+		internal static GameObject Copy(GameObject source, Vector3 position, Quaternion rotation)
 		{
 			Dictionary<Object, Object> map = new Dictionary<Object, Object>();
-			GameObject copy = CopyTree(source, parent, map);
+			GameObject copy = CopyTree(source, null, map);
+			copy.transform.position = position;
+			copy.transform.rotation = rotation;
 			foreach (Object o in map.Values)
 			{
 				if (!(o is Component) || o is Transform) continue;
@@ -356,6 +371,7 @@ namespace UnityEngine
 				if (c is Transform) continue;
 				Component k = c.Clone();
 				k.gameObject = g;
+				if (k is Renderer) ((Renderer)k).material = new Material { color = ((Renderer)c).material.color, mainTexture = ((Renderer)c).material.mainTexture };
 				g.components.Add(k);
 				map[c] = k;
 			}

@@ -163,6 +163,7 @@ namespace UnityEngine
 		/// <summary>Halves go to the even neighbour, as in the engine.</summary>
 		public static float Round(float f) { return (float)Math.Round(f); }
 		public static float Clamp(float v, float min, float max) { return v < min ? min : v > max ? max : v; }
+		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Clamp01(float v) { return Clamp(v, 0, 1); }
 		public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
 		public static float MoveTowards(float current, float target, float maxDelta)
@@ -178,7 +179,7 @@ namespace UnityEngine
 		/// <summary>Seeds the generator so that a run repeats.</summary>
 		public static void InitState(int seed) { random = new System.Random(seed); }
 
-		/// <summary>A float from min to max, both included.</summary>
+		/// <summary>A float from min to max.</summary>
 		public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
 
 		/// <summary>An int from min, included, to max, left out.</summary>

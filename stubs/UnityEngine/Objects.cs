@@ -24,10 +24,8 @@ namespace UnityEngine
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
 			GameObject source = original is Component ? ((Component)original).gameObject : (GameObject)original;
-			GameObject copy = Engine.Copy(source, null);
+			GameObject copy = Engine.Copy(source, position, rotation);
 			copy.name = source.name + "(Clone)";
-			copy.transform.position = position;
-			copy.transform.rotation = rotation;
 			return copy;
 		}
 

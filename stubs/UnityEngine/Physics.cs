@@ -83,16 +83,21 @@ namespace UnityEngine
 		/// <summary>One fixed step: bodies move, solid boxes push moving bodies out, then the contact messages go.</summary>
 		internal static void Step()
 		{
-			List<Collider> all = Colliders();
-			foreach (Collider c in all)
+			foreach (GameObject g in new List<GameObject>(Engine.objects))
 			{
-				Rigidbody body = c.rigidbody;
-				if (body == null) continue;
+				Rigidbody body = g.rigidbody;
+				if (body == null || !g.activeInHierarchy) continue;
 				Vector3 f = body.force;
 				body.force = Vector3.zero;
 				if (body.isKinematic) continue;
 				body.velocity = body.velocity + f * fixedStep;
-				c.transform.position = c.transform.position + body.velocity * fixedStep;
+				g.transform.position = g.transform.position + body.velocity * fixedStep;
+			}
+			List<Collider> all = Colliders();
+			foreach (Collider c in all)
+			{
+				Rigidbody body = c.rigidbody;
+				if (body == null || body.isKinematic) continue;
 				foreach (Collider other in all)
 				{
 					if (other == c || other.isTrigger || c.isTrigger || other.rigidbody != null) continue;
@@ -113,6 +118,9 @@ namespace UnityEngine
 				{
 					Collider a = all[i], b = all[j];
 					if (a.rigidbody == null && b.rigidbody == null) continue;
+					// Solid boxes touch only where one of them is a moving (non-kinematic) body.
+					bool moving = a.rigidbody != null && !a.rigidbody.isKinematic || b.rigidbody != null && !b.rigidbody.isKinematic;
+					if (!moving && !a.isTrigger && !b.isTrigger) continue;
 					if (a.rigidbody != null && a.rigidbody == b.rigidbody) continue;
 					Vector3 o = Gap(a, b);
 					if (o.x < -touch || o.y < -touch || o.z < -touch) continue;

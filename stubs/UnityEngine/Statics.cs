@@ -53,7 +53,18 @@ namespace UnityEngine
 		}
 
 		static string Escape(string s) { return s.Replace("\\", "\\\\").Replace("\n", "\\n").Replace("=", "\\e"); }
-		static string Unescape(string s) { return s.Replace("\\e", "=").Replace("\\n", "\n").Replace("\\\\", "\\"); }
+
+		static string Unescape(string s)
+		{
+			StringBuilder sb = new StringBuilder();
+			for (int i = 0; i < s.Length; i++)
+			{
+				if (s[i] != '\\' || i + 1 == s.Length) { sb.Append(s[i]); continue; }
+				char c = s[++i];
+				sb.Append(c == 'n' ? '\n' : c == 'e' ? '=' : c);
+			}
+			return sb.ToString();
+		}
 	}
 
 	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
