@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (not the real engine): the frame loop, coroutines, messages and
 // scene loading, and the small entry that the host (the example, the tests) drives it through.
+// While the game is stopped (Time.timeScale 0), WaitForSeconds counts the frames' own time.
 using System;
 using System.Collections;
 using System.Collections.Generic;
