@@ -57,7 +57,8 @@ namespace Example
 			}
 		}
 
-		static Component Add(GameObject g, Type t)
+		/// <summary>Adds a component of a type known only when the scene is built.</summary>
+		public static Component Add(GameObject g, Type t)
 		{
 			MethodInfo add = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(t);
 			return (Component)add.Invoke(g, null);

@@ -1,7 +1,6 @@
 // The host's part: plays the player's commands on the stand-in engine and tells what changed.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -89,14 +88,14 @@ namespace Example
 					output.Append("  the " + name + " button is not on the screen\n");
 					return;
 				}
-				receiver.SendMessage(name);
-				Engine.Frame();
 				// A race button is let go again as the finger leaves it.
 				if (receiver.GetComponent<frenButonKontrol>() != null)
 				{
-					receiver.SendMessage(name == "fren" ? "frenCek" : "ButtonSifirla");
-					Engine.Frame();
+					Press(receiver, name, 0);
+					return;
 				}
+				receiver.SendMessage(name);
+				Engine.Frame();
 			});
 		}
 
@@ -112,11 +111,17 @@ namespace Example
 					output.Append("  there is no button " + name + " to hold here\n");
 					return;
 				}
-				button.SendMessage(name);
-				Engine.Run(seconds);
-				button.SendMessage(name == "fren" ? "frenCek" : "ButtonSifirla");
-				Engine.Frame();
+				Press(button, name, seconds);
 			});
+		}
+
+		/// <summary>A race button pressed, held that long (at least a frame), then let go.</summary>
+		static void Press(GameObject button, string name, float seconds)
+		{
+			button.SendMessage(name);
+			Engine.Run(seconds);
+			button.SendMessage(name == "fren" ? "frenCek" : "ButtonSifirla");
+			Engine.Frame();
 		}
 
 		public string Wait(float seconds) { return Step(() => Engine.Run(seconds)); }

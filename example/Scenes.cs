@@ -110,7 +110,7 @@ namespace Example
 			{
 				GameObject model = kontrol.arabalar[i] = Build.Obj("oyunAraba" + (i + 1), car);
 				model.AddComponent<Renderer>();
-				Component script = (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(models[i]).Invoke(model, null);
+				Component script = Build.Add(model, models[i]);
 				script.GetType().GetField("araba").SetValue(script, car);
 				Build.Fill(script, model);
 				for (int w = 2; w <= 5; w++) Build.named["wheel" + w + "Obje"].active = false;
@@ -239,7 +239,7 @@ namespace Example
 			{
 				GameObject car = cars[i] = Build.Obj("araba" + (i + 1), null, 0, 0, 50, false, "araba" + (i + 1));
 				car.AddComponent<Renderer>();
-				Component script = (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(scripts[i]).Invoke(car, null);
+				Component script = Build.Add(car, scripts[i]);
 				script.GetType().GetField("buttonlar").SetValue(script, menu);
 				Build.Fill(script, car);
 				for (int w = 2; w <= 5; w++) Build.named["wheel" + w + "Obje"].active = false;

@@ -63,8 +63,6 @@ namespace UnityEngine
 			return Axis(Vector3.up, y) * Axis(Vector3.right, x) * Axis(Vector3.forward, z);
 		}
 
-		public static Quaternion Euler(Vector3 e) { return Euler(e.x, e.y, e.z); }
-
 		/// <summary>The rotation whose forward is the direction given, keeping up as close to world up as it can.</summary>
 		public static Quaternion LookRotation(Vector3 forward)
 		{

@@ -15,8 +15,6 @@ namespace UnityEngine
 
 		public static implicit operator bool(Object o) { return o is object && !o.destroyed; }
 
-		public static void Destroy(Object obj) { Destroy(obj, 0); }
-
 		/// <summary>Removes the object (or component) after t seconds of game time.</summary>
 		public static void Destroy(Object obj, float t) { Engine.ScheduleDestroy(obj, t); }
 
@@ -38,8 +36,6 @@ namespace UnityEngine
 		internal bool activeSelf = true;
 		internal bool inScene;
 		Transform _transform;
-
-		public GameObject() : this("New Game Object") { }
 
 		public GameObject(string name) : this(name, true) { }
 
@@ -141,7 +137,7 @@ namespace UnityEngine
 		public GameObject gameObject { get; internal set; }
 		internal Component Clone() { return (Component)MemberwiseClone(); }
 		public Transform transform { get { return gameObject.transform; } }
-		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
+		public string tag { get { return gameObject.tag; } }
 		public Renderer renderer { get { return gameObject.renderer; } }
 		public AudioSource audio { get { return gameObject.audio; } }
 		public Animation animation { get { return gameObject.animation; } }
@@ -207,7 +203,7 @@ namespace UnityEngine
 			set { localRotation = _parent == null ? value : _parent.rotation.Inverse() * value; }
 		}
 
-		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
+		public Vector3 eulerAngles { get { return rotation.eulerAngles; } }
 		public Vector3 forward { get { return rotation * Vector3.forward; } }
 
 		public void LookAt(Vector3 worldPosition)
@@ -217,7 +213,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Turns by the Euler angles given, about its own axes.</summary>
-		public void Rotate(Vector3 eulerAngles) { localRotation = localRotation * Quaternion.Euler(eulerAngles); }
+		public void Rotate(Vector3 eulerAngles) { localRotation = localRotation * Quaternion.Euler(eulerAngles.x, eulerAngles.y, eulerAngles.z); }
 
 		/// <summary>Moves along its own axes.</summary>
 		public void Translate(Vector3 translation) { position = position + rotation * translation; }

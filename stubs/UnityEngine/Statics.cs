@@ -26,7 +26,6 @@ namespace UnityEngine
 
 		public static void SetInt(string key, int value) { values[key] = value; }
 		public static void SetString(string key, string value) { values[key] = value ?? ""; }
-		public static bool HasKey(string key) { return values.ContainsKey(key); }
 		public static void DeleteAll() { values.Clear(); }
 
 		/// <summary>Writes the saved values to a file, one "i|s key=value" a line.</summary>
