@@ -204,7 +204,10 @@ namespace Example
 			GameObject viraj = Build.Obj("viraj", null, 0, 0, 300, false);
 			Build.Obj("roleMacine").AddComponent<roleMacine>().viraj = viraj;
 			car.active = true;
+			// As a scene file holds it, the clock's place is set before hizalama wakes and reads it.
+			clock.timeDisplay.active = false;
 			clock.timeDisplay.AddComponent<hizalama>().Pozisyon = Mode.TopLeft;
+			clock.timeDisplay.active = true;
 		}
 
 		static Collider Box(string name, string tag, float x, float y, float z, float sx, float sy, float sz)

@@ -268,7 +268,9 @@ public class menuKodlar : MonoBehaviour{
         if (!garage.active && sonArabaKontrol == true){
             // After browsing, this shows the car stored in "Aktif araba" again. That key only
             // changes on owned cars, so an unbought car that was browsed to is replaced.
+            // The restored car then sends its own upgrade prices, as after sagOkButton and solOkButton.
             SonAraba();            
+            araba.BroadcastMessage("UpgradeKontrol");
             sonArabaKontrol = false;
         }
 	}

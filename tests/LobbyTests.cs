@@ -139,6 +139,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void UpgradeAfterBrowsingToAnUnownedCarChargesTheSavedCarsPrice()
+		{
+			var game = Lobby(("Para", 10000));
+			game.Tap("garageButton");
+			game.Tap("sagOkButton");
+			game.Tap("upgradeButton");
+			game.Tap("SpeedBuy");
+			Assert.Equal(4, Int("Araba 1 S Upgrade level"));
+			Assert.Equal(9600, Int("Para"));
+		}
+
+		[Fact]
 		public void NoUpgradePastTheCap()
 		{
 			var game = Lobby(("Para", 5000), ("Araba 1 S Upgrade level", 3), ("Araba 1 A Upgrade level", 4),
