@@ -5,8 +5,8 @@ public class haciYatmaz : MonoBehaviour {
 
 	public float saniye = 3;
 
-	// Update is called once per frame
-	public void  Update ()
+	// FixedUpdate is called once per physics step
+	public void  FixedUpdate ()
 	{		
 		// Pushes down with a force equal to the speed, for example 20 units of force at 20 m/s, so
 		// grip grows with speed.

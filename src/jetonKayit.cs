@@ -19,9 +19,8 @@ public class jetonKayit : MonoBehaviour {
 
 	public void  JetonMiktar ( int miktarA   )
 	{
-		// Adds to the cached count, so a change made earlier this frame and not yet reloaded would
-		// be overwritten.
-		PlayerPrefs.SetInt("Jeton",jeton + miktarA);
+		// Adds to the saved count, so a change made earlier this frame is kept.
+		PlayerPrefs.SetInt("Jeton",PlayerPrefs.GetInt("Jeton") + miktarA);
 
 	}
 

@@ -96,14 +96,14 @@ public class oyuniciButtonlar : MonoBehaviour
 				bestTimeYazi.text = "best time";
 				PlayerPrefs.SetInt(levelManager.levelDakika, timer.dakika);
 				PlayerPrefs.SetInt(levelManager.levelSaniye, timer.saniye);
-				paraYazi.text = alinanYol.yarisPara * 9 + " $";
+				paraYazi.text = alinanYol.yarisPara * 6 + " $";
 				PlayerPrefs.SetInt("Para", PlayerPrefs.GetInt("Para") + alinanYol.yarisPara * 6);
 				jetonYazi.text = "2";
 				PlayerPrefs.SetInt("Jeton", PlayerPrefs.GetInt("Jeton") + 2);
 			}
 			else if (PlayerPrefs.GetInt(levelManager.level) == 1)
 			{
-				paraYazi.text = alinanYol.yarisPara * 4 + " $";
+				paraYazi.text = alinanYol.yarisPara * 3 + " $";
 				PlayerPrefs.SetInt("Para", PlayerPrefs.GetInt("Para") + alinanYol.yarisPara * 3);
 				jetonYazi.text = "1";
 				PlayerPrefs.SetInt("Jeton", PlayerPrefs.GetInt("Jeton") + 1);
@@ -139,7 +139,7 @@ public class oyuniciButtonlar : MonoBehaviour
         if (Application.loadedLevelName == "sceneC")
         {
             levelYazi.text = "Duello";
-            paraYazi.text = alinanYol.yarisPara * 9 + " $";
+            paraYazi.text = alinanYol.yarisPara * 6 + " $";
             PlayerPrefs.SetInt("Para", PlayerPrefs.GetInt("Para") + alinanYol.yarisPara * 6);
             jetonYazi.text = "2";
             PlayerPrefs.SetInt("Jeton", PlayerPrefs.GetInt("Jeton") + 2);

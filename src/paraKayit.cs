@@ -15,10 +15,10 @@ public class paraKayit : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// The amount is added to the cached value, so a negative amount spends money.
+	/// The amount is added to the saved value, so a negative amount spends money.
 	/// </summary>
 	public virtual void ParaMiktar(int miktar)
 	{
-		PlayerPrefs.SetInt("Para", para + miktar);
+		PlayerPrefs.SetInt("Para", PlayerPrefs.GetInt("Para") + miktar);
 	}
 }

@@ -46,8 +46,8 @@ public class timer : MonoBehaviour
 
     /// <summary>
     /// raceTime starts at 3.5 and counts down. Above 3 it shows "wait", from 1 to 3 it shows the
-    /// rounded number, and from 0 to 0.5 it shows "Go" and releases the player car. Values from 0.5
-    /// to 1 and below 0 reach the last branch, which runs the race clock while the game is not
+    /// rounded number, and from 0 to 0.5 it shows "Go" and releases the player car. From 0.5 to 1
+    /// the last number stays; below 0 the last branch runs the race clock while the game is not
     /// paused.
     /// </summary>
     public virtual void Update()
@@ -79,7 +79,7 @@ public class timer : MonoBehaviour
                     race = true;
                 }
 
-                else if (pause == false)
+                else if (raceTime < 0 && pause == false)
                 {
                     ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
                     raceTimer();
@@ -132,7 +132,7 @@ public class timer : MonoBehaviour
                     race = true;
                 }
 
-                else if (pause == false)
+                else if (raceTime < 0 && pause == false)
                 {
                     ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
                     raceTimer();
@@ -175,7 +175,7 @@ public class timer : MonoBehaviour
                     race = true;
                 }
 
-                else if (pause == false)
+                else if (raceTime < 0 && pause == false)
                 {
                     ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
                     raceTimer();
@@ -201,9 +201,7 @@ public class timer : MonoBehaviour
 		// For example, a timeScore of 125.7 gives dakika 2 and saniye 5.
 		dakika = (int) (timeScore / 60);
 		saniye = (int) (timeScore - (dakika * 60));
-		// The hundredths come from Time.time, not from timeScore, so they do not stop while
-		// paused.
-		salise = (int) (Time.time * 100);
+		salise = (int) (timeScore * 100);
 		salise = salise % 100;
 		((TextMesh) timeDisplay.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", dakika, saniye, salise);
 		((TextMesh) timeDisplay.GetComponent(typeof(TextMesh))).text = "time: " + string.Empty + dakika + ":" + saniye + ":" + salise + "    |";

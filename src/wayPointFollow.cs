@@ -101,12 +101,11 @@ public virtual void OnCollisionEnter(Collision nesne){
 	  {
 	
 			if(nesne.gameObject.tag=="Player"){
-	              // Pushes with the contact point's world position, so force grows with distance
-	              // from origin.
+	              // Pushes away from the contact point with a force of 200, wherever the hit is.
 	              ContactPoint contact = nesne.contacts[0];
                      takipEt=false;
 					((Rigidbody)GetComponent(typeof(Rigidbody))).isKinematic=false;
-			     rigidbody.AddForce(contact.point*200);}
+			     rigidbody.AddForce((transform.position-contact.point).normalized*200);}
 		 } 
 }
 }

@@ -97,6 +97,7 @@ namespace Tests
 			Assert.Equal("Ben", finishLine.Kazanan);
 			Assert.InRange(alinanYol.yarisPara, 190, 200);
 			Assert.Equal(100 + 6 * alinanYol.yarisPara, Int("Para"));
+			Assert.Equal(6 * alinanYol.yarisPara + " $", Text("paraYazi"));
 			Assert.Equal(3, Int("Jeton"));
 			Assert.Equal(1, Int("level 1"));
 			Assert.Equal(timer.saniye, Int("level 1 sn"));
@@ -118,6 +119,7 @@ namespace Tests
 			var game = Race(("Para", 0), ("Jeton", 0), ("level 1", 1), ("level 1 dk", 0), ("level 1 sn", 15));
 			game.Wait(25);
 			Assert.Equal(3 * alinanYol.yarisPara, Int("Para"));
+			Assert.Equal(3 * alinanYol.yarisPara + " $", Text("paraYazi"));
 			Assert.Equal(1, Int("Jeton"));
 			Assert.Equal(15, Int("level 1 sn"));
 			game.Tap("retry");
@@ -178,12 +180,15 @@ namespace Tests
 		public void TrafficTurnsAtTheEndAndIsPushedWhenHit()
 		{
 			var game = Race();
-			game.Wait(4);
+			game.Wait(8);
 			GameObject ahead = GameObject.Find("trafik1"), far = GameObject.Find("trafik2");
 			ahead.transform.position = Car().transform.position + new Vector3(0, 0, 3.5f);
+			Vector3 hit = ahead.transform.position;
 			far.transform.position = new Vector3(-6, 0.5f, 425);
 			game.Wait(0.1f);
 			Assert.False(ahead.GetComponent<wayPointFollow>().takipEt);
+			// Pushed a little away from the car, not thrown by where on the road the hit is.
+			Assert.InRange(ahead.transform.position.z - hit.z, 0, 1);
 			Assert.False(ahead.rigidbody.isKinematic);
 			Assert.True(Shown("Alev(Clone)"));
 			Assert.Equal("gelis", far.GetComponent<wayPointFollow>().yon);
@@ -225,6 +230,7 @@ namespace Tests
 			game.Wait(25);
 			Assert.Equal("Duello", Text("levelYazi"));
 			Assert.Equal(6 * alinanYol.yarisPara, Int("Para"));
+			Assert.Equal(6 * alinanYol.yarisPara + " $", Text("paraYazi"));
 			Assert.Equal(2, Int("Jeton"));
 			game.Tap("retry");
 			game.Wait(1.6f);
