@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
-using RuntimeServices = Boo.Lang.Runtime.RuntimeServices;
 
 [Serializable]
 public class SinglePlayerKayit : MonoBehaviour
@@ -106,7 +104,7 @@ public class SinglePlayerKayit : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		((TextMesh)((Component)SureLevel1).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 1 dk"), PlayerPrefs.GetInt("level 1 sn")), " sec".ToString());
+		SureLevel1.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 1 dk"), PlayerPrefs.GetInt("level 1 sn")) + " sec";
 		// PlayerPrefs.GetInt returns 0 for a missing key, so a level that was never played counts
 		// as not completed. In that case only level 1 stays open.
 		if (PlayerPrefs.GetInt("level 1") == 1)
@@ -114,8 +112,8 @@ public class SinglePlayerKayit : MonoBehaviour
 			// The tick marks level 1 as finished. The same completion also opens levels 2 and 3
 			// together.
 			TikLevel1.active = true;
-			((TextMesh)((Component)SureLevel2).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 2 dk"), PlayerPrefs.GetInt("level 2 sn")), " sec".ToString());
-			((TextMesh)((Component)SureLevel3).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 3 dk"), PlayerPrefs.GetInt("level 3 sn")), " sec".ToString());
+			SureLevel2.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 2 dk"), PlayerPrefs.GetInt("level 2 sn")) + " sec";
+			SureLevel3.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 3 dk"), PlayerPrefs.GetInt("level 3 sn")) + " sec";
 			// Grey 188,188,188 is the shared unlocked highlight. ConvertColor turns it into about
 			// 0.737 on each channel.
 			iconLevel2.renderer.material.color = ConvertColor(188, 188, 188);
@@ -138,7 +136,7 @@ public class SinglePlayerKayit : MonoBehaviour
 			// leaves the chain stopped here.
 			if (PlayerPrefs.GetInt("level 2") == 1 && PlayerPrefs.GetInt("level 3") == 1)
 			{
-				((TextMesh)((Component)SureLevel4).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 4 dk"), PlayerPrefs.GetInt("level 4 sn")), " sec".ToString());
+				SureLevel4.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 4 dk"), PlayerPrefs.GetInt("level 4 sn")) + " sec";
 				iconLevel4.renderer.material.color = ConvertColor(188, 188, 188);
 				iconLevel4.gameObject.collider.enabled = true;
 				// Level 4's flag decides the next pair, 5 and 6. The same single, then pair, then
@@ -146,8 +144,8 @@ public class SinglePlayerKayit : MonoBehaviour
 				if (PlayerPrefs.GetInt("level 4") == 1)
 				{
 					TikLevel4.active = true;
-					((TextMesh)((Component)SureLevel5).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 5 dk"), PlayerPrefs.GetInt("level 5 sn")), " sec".ToString());
-					((TextMesh)((Component)SureLevel6).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 6 dk"), PlayerPrefs.GetInt("level 6 sn")), " sec".ToString());
+					SureLevel5.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 5 dk"), PlayerPrefs.GetInt("level 5 sn")) + " sec";
+					SureLevel6.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 6 dk"), PlayerPrefs.GetInt("level 6 sn")) + " sec";
 					iconLevel5.renderer.material.color = ConvertColor(188, 188, 188);
 					iconLevel6.renderer.material.color = ConvertColor(188, 188, 188);
 					iconLevel5.gameObject.collider.enabled = true;
@@ -164,14 +162,14 @@ public class SinglePlayerKayit : MonoBehaviour
 					// 7.
 					if (PlayerPrefs.GetInt("level 5") == 1 && PlayerPrefs.GetInt("level 6") == 1)
 					{
-						((TextMesh)((Component)SureLevel7).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 7 dk"), PlayerPrefs.GetInt("level 7 sn")), " sec".ToString());
+						SureLevel7.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 7 dk"), PlayerPrefs.GetInt("level 7 sn")) + " sec";
 						iconLevel7.renderer.material.color = ConvertColor(188, 188, 188);
 						iconLevel7.gameObject.collider.enabled = true;
 						if (PlayerPrefs.GetInt("level 7") == 1)
 						{
 							TikLevel7.active = true;
-							((TextMesh)((Component)SureLevel8).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 8 dk"), PlayerPrefs.GetInt("level 8 sn")), " sec".ToString());
-							((TextMesh)((Component)SureLevel9).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 9 dk"), PlayerPrefs.GetInt("level 9 sn")), " sec".ToString());
+							SureLevel8.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 8 dk"), PlayerPrefs.GetInt("level 8 sn")) + " sec";
+							SureLevel9.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 9 dk"), PlayerPrefs.GetInt("level 9 sn")) + " sec";
 							iconLevel8.renderer.material.color = ConvertColor(188, 188, 188);
 							iconLevel9.renderer.material.color = ConvertColor(188, 188, 188);
 							iconLevel8.gameObject.collider.enabled = true;
@@ -187,14 +185,14 @@ public class SinglePlayerKayit : MonoBehaviour
 							// The gate for levels 8 and 9 opens level 10.
 							if (PlayerPrefs.GetInt("level 8") == 1 && PlayerPrefs.GetInt("level 9") == 1)
 							{
-								((TextMesh)((Component)SureLevel10).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 10 dk"), PlayerPrefs.GetInt("level 10 sn")), " sec".ToString());
+								SureLevel10.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 10 dk"), PlayerPrefs.GetInt("level 10 sn")) + " sec";
 								iconLevel10.renderer.material.color = ConvertColor(188, 188, 188);
 								iconLevel10.gameObject.collider.enabled = true;
 								if (PlayerPrefs.GetInt("level 10") == 1)
 								{
 									TikLevel10.active = true;
-									((TextMesh)((Component)SureLevel11).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 11 dk"), PlayerPrefs.GetInt("level 11 sn")), " sec".ToString());
-									((TextMesh)((Component)SureLevel12).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 12 dk"), PlayerPrefs.GetInt("level 12 sn")), " sec".ToString());
+									SureLevel11.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 11 dk"), PlayerPrefs.GetInt("level 11 sn")) + " sec";
+									SureLevel12.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 12 dk"), PlayerPrefs.GetInt("level 12 sn")) + " sec";
 									iconLevel11.renderer.material.color = ConvertColor(188, 188, 188);
 									iconLevel12.renderer.material.color = ConvertColor(188, 188, 188);
 									iconLevel11.gameObject.collider.enabled = true;
@@ -210,14 +208,14 @@ public class SinglePlayerKayit : MonoBehaviour
 									// The gate for levels 11 and 12 opens level 13.
 									if (PlayerPrefs.GetInt("level 11") == 1 && PlayerPrefs.GetInt("level 12") == 1)
 									{
-										((TextMesh)((Component)SureLevel13).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 13 dk"), PlayerPrefs.GetInt("level 13 sn")), " sec".ToString());
+										SureLevel13.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 13 dk"), PlayerPrefs.GetInt("level 13 sn")) + " sec";
 										iconLevel13.renderer.material.color = ConvertColor(188, 188, 188);
 										iconLevel13.gameObject.collider.enabled = true;
 										if (PlayerPrefs.GetInt("level 13") == 1)
 										{
 											TikLevel13.active = true;
-											((TextMesh)((Component)SureLevel14).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 14 dk"), PlayerPrefs.GetInt("level 14 sn")), " sec".ToString());
-											((TextMesh)((Component)SureLevel15).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 15 dk"), PlayerPrefs.GetInt("level 15 sn")), " sec".ToString());
+											SureLevel14.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 14 dk"), PlayerPrefs.GetInt("level 14 sn")) + " sec";
+											SureLevel15.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 15 dk"), PlayerPrefs.GetInt("level 15 sn")) + " sec";
 											iconLevel14.renderer.material.color = ConvertColor(188, 188, 188);
 											iconLevel15.renderer.material.color = ConvertColor(188, 188, 188);
 											iconLevel14.gameObject.collider.enabled = true;
@@ -233,14 +231,14 @@ public class SinglePlayerKayit : MonoBehaviour
 											// The gate for levels 14 and 15 opens level 16.
 											if (PlayerPrefs.GetInt("level 14") == 1 && PlayerPrefs.GetInt("level 15") == 1)
 											{
-												((TextMesh)((Component)SureLevel16).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 16 dk"), PlayerPrefs.GetInt("level 16 sn")), " sec".ToString());
+												SureLevel16.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 16 dk"), PlayerPrefs.GetInt("level 16 sn")) + " sec";
 												iconLevel16.renderer.material.color = ConvertColor(188, 188, 188);
 												iconLevel16.gameObject.collider.enabled = true;
 												if (PlayerPrefs.GetInt("level 16") == 1)
 												{
 													TikLevel16.active = true;
-													((TextMesh)((Component)SureLevel17).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 17 dk"), PlayerPrefs.GetInt("level 17 sn")), " sec".ToString());
-													((TextMesh)((Component)SureLevel18).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 18 dk"), PlayerPrefs.GetInt("level 18 sn")), " sec".ToString());
+													SureLevel17.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 17 dk"), PlayerPrefs.GetInt("level 17 sn")) + " sec";
+													SureLevel18.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 18 dk"), PlayerPrefs.GetInt("level 18 sn")) + " sec";
 													iconLevel17.renderer.material.color = ConvertColor(188, 188, 188);
 													iconLevel18.renderer.material.color = ConvertColor(188, 188, 188);
 													iconLevel17.gameObject.collider.enabled = true;
@@ -256,14 +254,14 @@ public class SinglePlayerKayit : MonoBehaviour
 													// The gate for levels 17 and 18 opens level 19.
 													if (PlayerPrefs.GetInt("level 17") == 1 && PlayerPrefs.GetInt("level 18") == 1)
 													{
-														((TextMesh)((Component)SureLevel19).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 19 dk"), PlayerPrefs.GetInt("level 19 sn")), " sec".ToString());
+														SureLevel19.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 19 dk"), PlayerPrefs.GetInt("level 19 sn")) + " sec";
 														iconLevel19.renderer.material.color = ConvertColor(188, 188, 188);
 														iconLevel19.gameObject.collider.enabled = true;
 														if (PlayerPrefs.GetInt("level 19") == 1)
 														{
 															TikLevel19.active = true;
-															((TextMesh)((Component)SureLevel20).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 20 dk"), PlayerPrefs.GetInt("level 20 sn")), " sec".ToString());
-															((TextMesh)((Component)SureLevel21).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 21 dk"), PlayerPrefs.GetInt("level 21 sn")), " sec".ToString());
+															SureLevel20.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 20 dk"), PlayerPrefs.GetInt("level 20 sn")) + " sec";
+															SureLevel21.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 21 dk"), PlayerPrefs.GetInt("level 21 sn")) + " sec";
 															iconLevel20.renderer.material.color = ConvertColor(188, 188, 188);
 															iconLevel21.renderer.material.color = ConvertColor(188, 188, 188);
 															iconLevel20.gameObject.collider.enabled = true;
@@ -279,14 +277,14 @@ public class SinglePlayerKayit : MonoBehaviour
 															// The gate for levels 20 and 21 opens level 22.
 															if (PlayerPrefs.GetInt("level 20") == 1 && PlayerPrefs.GetInt("level 21") == 1)
 															{
-																((TextMesh)((Component)SureLevel22).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 22 dk"), PlayerPrefs.GetInt("level 22 sn")), " sec".ToString());
+																SureLevel22.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 22 dk"), PlayerPrefs.GetInt("level 22 sn")) + " sec";
 																iconLevel22.renderer.material.color = ConvertColor(188, 188, 188);
 																iconLevel22.gameObject.collider.enabled = true;
 																if (PlayerPrefs.GetInt("level 22") == 1)
 																{
 																	TikLevel22.active = true;
-																	((TextMesh)((Component)SureLevel23).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 23 dk"), PlayerPrefs.GetInt("level 23 sn")), " sec".ToString());
-																	((TextMesh)((Component)SureLevel24).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 24 dk"), PlayerPrefs.GetInt("level 24 sn")), " sec".ToString());
+																	SureLevel23.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 23 dk"), PlayerPrefs.GetInt("level 23 sn")) + " sec";
+																	SureLevel24.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 24 dk"), PlayerPrefs.GetInt("level 24 sn")) + " sec";
 																	iconLevel23.renderer.material.color = ConvertColor(188, 188, 188);
 																	iconLevel24.renderer.material.color = ConvertColor(188, 188, 188);
 																	iconLevel23.gameObject.collider.enabled = true;
@@ -302,14 +300,14 @@ public class SinglePlayerKayit : MonoBehaviour
 																	// The gate for levels 23 and 24 opens level 25.
 																	if (PlayerPrefs.GetInt("level 23") == 1 && PlayerPrefs.GetInt("level 24") == 1)
 																	{
-																		((TextMesh)((Component)SureLevel25).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 25 dk"), PlayerPrefs.GetInt("level 25 sn")), " sec".ToString());
+																		SureLevel25.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 25 dk"), PlayerPrefs.GetInt("level 25 sn")) + " sec";
 																		iconLevel25.renderer.material.color = ConvertColor(188, 188, 188);
 																		iconLevel25.gameObject.collider.enabled = true;
 																		if (PlayerPrefs.GetInt("level 25") == 1)
 																		{
 																			TikLevel25.active = true;
-																			((TextMesh)((Component)SureLevel26).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 26 dk"), PlayerPrefs.GetInt("level 26 sn")), " sec".ToString());
-																			((TextMesh)((Component)SureLevel27).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 27 dk"), PlayerPrefs.GetInt("level 27 sn")), " sec".ToString());
+																			SureLevel26.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 26 dk"), PlayerPrefs.GetInt("level 26 sn")) + " sec";
+																			SureLevel27.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 27 dk"), PlayerPrefs.GetInt("level 27 sn")) + " sec";
 																			iconLevel26.renderer.material.color = ConvertColor(188, 188, 188);
 																			iconLevel27.renderer.material.color = ConvertColor(188, 188, 188);
 																			iconLevel26.gameObject.collider.enabled = true;
@@ -325,7 +323,7 @@ public class SinglePlayerKayit : MonoBehaviour
 																			// The gate for levels 26 and 27 opens level 28.
 																			if (PlayerPrefs.GetInt("level 26") == 1 && PlayerPrefs.GetInt("level 27") == 1)
 																			{
-																				((TextMesh)((Component)SureLevel28).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 28 dk"), PlayerPrefs.GetInt("level 28 sn")), " sec".ToString());
+																				SureLevel28.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 28 dk"), PlayerPrefs.GetInt("level 28 sn")) + " sec";
 																				iconLevel28.renderer.material.color = ConvertColor(188, 188, 188);
 																				iconLevel28.gameObject.collider.enabled = true;
 																				// Levels 29 and 30 are the last pair. Nothing
@@ -333,8 +331,8 @@ public class SinglePlayerKayit : MonoBehaviour
 																				if (PlayerPrefs.GetInt("level 28") == 1)
 																				{
 																					TikLevel28.active = true;
-																					((TextMesh)((Component)SureLevel29).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 29 dk"), PlayerPrefs.GetInt("level 29 sn")), " sec".ToString());
-																					((TextMesh)((Component)SureLevel30).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 30 dk"), PlayerPrefs.GetInt("level 30 sn")), " sec".ToString());
+																					SureLevel29.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 29 dk"), PlayerPrefs.GetInt("level 29 sn")) + " sec";
+																					SureLevel30.text = string.Format("{0:00}:{1:00}", PlayerPrefs.GetInt("level 30 dk"), PlayerPrefs.GetInt("level 30 sn")) + " sec";
 																					iconLevel29.renderer.material.color = ConvertColor(188, 188, 188);
 																					iconLevel30.renderer.material.color = ConvertColor(188, 188, 188);
 																					iconLevel29.gameObject.collider.enabled = true;

@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using Boo;
-using Boo.Lang.Builtins;
-using Boo.Lang;
-using UnityScript;
-using UnityScript.Lang;
 
 [System.Serializable]
 public class araba5 : MonoBehaviour
@@ -121,7 +116,7 @@ public class araba5 : MonoBehaviour
 		{
 			// The yellow bar string gains one character per purchase, so its length tracks the
 			// level. Speed starts at 7 characters for level 7 and reaches 12 at SpeedMax.
-			PlayerPrefs.SetString("Araba 5 S Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 5 S Sari"), "ı"));
+			PlayerPrefs.SetString("Araba 5 S Sari", PlayerPrefs.GetString("Araba 5 S Sari") + "ı");
 			// The bar is written before the level. Both writes must stay together in this method,
 			// or the bar length and the level drift apart.
 			PlayerPrefs.SetInt("Araba 5 S Upgrade level", (PlayerPrefs.GetInt("Araba 5 S Upgrade level") + 1));
@@ -279,7 +274,7 @@ public class araba5 : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("Araba 5 A Upgrade level") != AccelerationMax)
 		{
-			PlayerPrefs.SetString("Araba 5 A Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 5 A Sari"), "ı"));
+			PlayerPrefs.SetString("Araba 5 A Sari", PlayerPrefs.GetString("Araba 5 A Sari") + "ı");
 			PlayerPrefs.SetInt("Araba 5 A Upgrade level", (PlayerPrefs.GetInt("Araba 5 A Upgrade level") + 1));
 			SonAcceleration();
 		}
@@ -430,7 +425,7 @@ public class araba5 : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("Araba 5 H Upgrade level") != HandlingMax)
 		{
-			PlayerPrefs.SetString("Araba 5 H Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 5 H Sari"), "ı"));
+			PlayerPrefs.SetString("Araba 5 H Sari", PlayerPrefs.GetString("Araba 5 H Sari") + "ı");
 			PlayerPrefs.SetInt("Araba 5 H Upgrade level", (PlayerPrefs.GetInt("Araba 5 H Upgrade level") + 1));
 			SonHandling();
 		}
@@ -581,7 +576,7 @@ public class araba5 : MonoBehaviour
 	{
 		if (PlayerPrefs.GetInt("Araba 5 N Upgrade level") != NitroMax)
 		{
-			PlayerPrefs.SetString("Araba 5 N Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 5 N Sari"), "ı"));
+			PlayerPrefs.SetString("Araba 5 N Sari", PlayerPrefs.GetString("Araba 5 N Sari") + "ı");
 			PlayerPrefs.SetInt("Araba 5 N Upgrade level", (PlayerPrefs.GetInt("Araba 5 N Upgrade level") + 1));
 			SonNitro();
 		}

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -27,7 +26,7 @@ public class araba6 : MonoBehaviour
         // Each purchase adds one bar character and one level, then refreshes the price.
         if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") != AccelerationMax)
         {
-            PlayerPrefs.SetString("Araba 6 A Sari", RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 6 A Sari"), ((string)("ı"))));
+            PlayerPrefs.SetString("Araba 6 A Sari", PlayerPrefs.GetString("Araba 6 A Sari") + "ı");
             PlayerPrefs.SetInt("Araba 6 A Upgrade level", (PlayerPrefs.GetInt("Araba 6 A Upgrade level") + 1));
             SonAcceleration();
         }
@@ -83,7 +82,7 @@ public class araba6 : MonoBehaviour
         // Handling purchases stop once the level equals HandlingMax (12).
         if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") != HandlingMax)
         {
-            PlayerPrefs.SetString("Araba 6 H Sari", RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 6 H Sari"), ((string)("ı"))));
+            PlayerPrefs.SetString("Araba 6 H Sari", PlayerPrefs.GetString("Araba 6 H Sari") + "ı");
             PlayerPrefs.SetInt("Araba 6 H Upgrade level", (PlayerPrefs.GetInt("Araba 6 H Upgrade level") + 1));
             SonHandling();
         }
@@ -139,7 +138,7 @@ public class araba6 : MonoBehaviour
         // Nitro purchases stop once the level equals NitroMax (10).
         if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") != NitroMax)
         {
-            PlayerPrefs.SetString("Araba 6 N Sari", RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 6 N Sari"), ((string)("ı"))));
+            PlayerPrefs.SetString("Araba 6 N Sari", PlayerPrefs.GetString("Araba 6 N Sari") + "ı");
             PlayerPrefs.SetInt("Araba 6 N Upgrade level", (PlayerPrefs.GetInt("Araba 6 N Upgrade level") + 1));
             SonNitro();
         }
@@ -453,7 +452,7 @@ public class araba6 : MonoBehaviour
             // The bar string is extended before the level is raised, and both are written before
             // SonSpeed runs. That way the next price is computed from the new level. The bar
             // length stays equal to the level only as long as both are changed together here.
-            PlayerPrefs.SetString("Araba 6 S Sari", RuntimeServices.op_Addition(PlayerPrefs.GetString("Araba 6 S Sari"), ((string)("ı"))));
+            PlayerPrefs.SetString("Araba 6 S Sari", PlayerPrefs.GetString("Araba 6 S Sari") + "ı");
             PlayerPrefs.SetInt("Araba 6 S Upgrade level", (PlayerPrefs.GetInt("Araba 6 S Upgrade level") + 1));
             SonSpeed();
         }

@@ -103,7 +103,7 @@ public class araba9 : UnityEngine.MonoBehaviour {
         if ((UnityEngine.PlayerPrefs.GetInt("Araba 9 S Upgrade level") != SpeedMax)) {
             // The bar gains one character before the level is raised, so its length stays equal to
             // the level.
-            UnityEngine.PlayerPrefs.SetString("Araba 9 S Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(UnityEngine.PlayerPrefs.GetString("Araba 9 S Sari"), "ı"));
+            UnityEngine.PlayerPrefs.SetString("Araba 9 S Sari", UnityEngine.PlayerPrefs.GetString("Araba 9 S Sari") + "ı");
             UnityEngine.PlayerPrefs.SetInt("Araba 9 S Upgrade level", (UnityEngine.PlayerPrefs.GetInt("Araba 9 S Upgrade level") + 1));
             // Sends the price for the new level, e.g. going from 11 to 12 changes the button from
             // 1200 to 1300.
@@ -186,7 +186,7 @@ public class araba9 : UnityEngine.MonoBehaviour {
     /// </summary>
     public virtual void AccelerationKayit() {
         if ((UnityEngine.PlayerPrefs.GetInt("Araba 9 A Upgrade level") != AccelerationMax)) {
-            UnityEngine.PlayerPrefs.SetString("Araba 9 A Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(UnityEngine.PlayerPrefs.GetString("Araba 9 A Sari"), "ı"));
+            UnityEngine.PlayerPrefs.SetString("Araba 9 A Sari", UnityEngine.PlayerPrefs.GetString("Araba 9 A Sari") + "ı");
             UnityEngine.PlayerPrefs.SetInt("Araba 9 A Upgrade level", (UnityEngine.PlayerPrefs.GetInt("Araba 9 A Upgrade level") + 1));
             SonAcceleration();
         }
@@ -264,7 +264,7 @@ public class araba9 : UnityEngine.MonoBehaviour {
     /// </summary>
     public virtual void HandlingKayit() {
         if ((UnityEngine.PlayerPrefs.GetInt("Araba 9 H Upgrade level") != HandlingMax)) {
-            UnityEngine.PlayerPrefs.SetString("Araba 9 H Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(UnityEngine.PlayerPrefs.GetString("Araba 9 H Sari"), "ı"));
+            UnityEngine.PlayerPrefs.SetString("Araba 9 H Sari", UnityEngine.PlayerPrefs.GetString("Araba 9 H Sari") + "ı");
             UnityEngine.PlayerPrefs.SetInt("Araba 9 H Upgrade level", (UnityEngine.PlayerPrefs.GetInt("Araba 9 H Upgrade level") + 1));
             SonHandling();
         }
@@ -341,7 +341,7 @@ public class araba9 : UnityEngine.MonoBehaviour {
     /// </summary>
     public virtual void NitroKayit() {
         if ((UnityEngine.PlayerPrefs.GetInt("Araba 9 N Upgrade level") != NitroMax)) {
-            UnityEngine.PlayerPrefs.SetString("Araba 9 N Sari", Boo.Lang.Runtime.RuntimeServices.op_Addition(UnityEngine.PlayerPrefs.GetString("Araba 9 N Sari"), "ı"));
+            UnityEngine.PlayerPrefs.SetString("Araba 9 N Sari", UnityEngine.PlayerPrefs.GetString("Araba 9 N Sari") + "ı");
             UnityEngine.PlayerPrefs.SetInt("Araba 9 N Upgrade level", (UnityEngine.PlayerPrefs.GetInt("Araba 9 N Upgrade level") + 1));
             SonNitro();
         }
