@@ -243,9 +243,8 @@ public class menuKodlar : MonoBehaviour{
             AudioListener.volume = 1;
         }
         Vungle.init("YOUR_VUNGLE_ANDROID_APP_ID", "YOUR_VUNGLE_IOS_APP_ID");
-        // -1 is SleepTimeout.NeverSleep, which keeps the screen from dimming while the menu is
-        // open.
-        Screen.sleepTimeout = -1;
+        // Keeps the screen from dimming while the menu is open.
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 
     /// <summary>
