@@ -229,9 +229,9 @@ public class menuKodlar : MonoBehaviour{
 		// reference.
 		SonAraba();       
         PlayerIsim.text = PlayerPrefs.GetString("player name");
-        winYazi.text = (PlayerPrefs.GetInt("win")).ToString();
-        loseYazi.text = (PlayerPrefs.GetInt("lose")).ToString();
-        raceYazi.text = (PlayerPrefs.GetInt("race")).ToString();
+        winYazi.text = PlayerPrefs.GetInt("win").ToString();
+        loseYazi.text = PlayerPrefs.GetInt("lose").ToString();
+        raceYazi.text = PlayerPrefs.GetInt("race").ToString();
         // A stored 1 means muted. A missing key reads as 0, so sound starts on by default.
         if (PlayerPrefs.GetInt("sesAcKapat") == 1){
             soundOffButton.SetActive(true);
