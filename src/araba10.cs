@@ -70,23 +70,23 @@ public class araba10 : MonoBehaviour
 	public virtual void Update () {
 		// The bar texts are written again on every frame. A saved upgrade therefore shows up one
 		// frame later without an explicit refresh.
-		aSari.text = PlayerPrefs.GetString("Araba 10 A Sari").ToString();
-		hSari.text = PlayerPrefs.GetString("Araba 10 H Sari").ToString();
-		nSari.text = PlayerPrefs.GetString("Araba 10 N Sari").ToString();
-		sSari.text = PlayerPrefs.GetString("Araba 10 S Sari").ToString();
+		aSari.text = PlayerPrefs.GetString("Araba 10 A Sari");
+		hSari.text = PlayerPrefs.GetString("Araba 10 H Sari");
+		nSari.text = PlayerPrefs.GetString("Araba 10 N Sari");
+		sSari.text = PlayerPrefs.GetString("Araba 10 S Sari");
 		
 		// The second row is always 20 characters long, the same as the upgrade cap.
-		sSiyah.text = "ıııııııııııııııııııı".ToString();
-		aSiyah.text = "ıııııııııııııııııııı".ToString();
-		hSiyah.text = "ıııııııııııııııııııı".ToString();
-		nSiyah.text = "ıııııııııııııııııııı".ToString();
+		sSiyah.text = "ıııııııııııııııııııı";
+		aSiyah.text = "ıııııııııııııııııııı";
+		hSiyah.text = "ıııııııııııııııııııı";
+		nSiyah.text = "ıııııııııııııııııııı";
 		
 		// The third row shows the start levels: 10, 12, 12 and 10. It must match the values
 		// written on first setup.
-		sKirmizi.text = "ıııııııııı".ToString(); //10
-		aKirmizi.text = "ıııııııııııı".ToString(); //12
-		hKirmizi.text = "ıııııııııııı".ToString(); //12
-		nKirmizi.text = "ıııııııııı".ToString();	//10
+		sKirmizi.text = "ıııııııııı"; //10
+		aKirmizi.text = "ıııııııııııı"; //12
+		hKirmizi.text = "ıııııııııııı"; //12
+		nKirmizi.text = "ıııııııııı";	//10
 	}
 	
 	

@@ -82,23 +82,23 @@ public class araba2 : MonoBehaviour {
 	
 		// The yellow bars are re-read from PlayerPrefs every frame, so a purchase shows up on the
 		// next frame without any other refresh.
-		aSari.text = PlayerPrefs.GetString("Araba 2 A Sari").ToString();
-		hSari.text = PlayerPrefs.GetString("Araba 2 H Sari").ToString();
-		nSari.text = PlayerPrefs.GetString("Araba 2 N Sari").ToString();
-		sSari.text = PlayerPrefs.GetString("Araba 2 S Sari").ToString();
+		aSari.text = PlayerPrefs.GetString("Araba 2 A Sari");
+		hSari.text = PlayerPrefs.GetString("Araba 2 H Sari");
+		nSari.text = PlayerPrefs.GetString("Araba 2 N Sari");
+		sSari.text = PlayerPrefs.GetString("Araba 2 S Sari");
 
 		// The black bars show the maximum level (10, 8, 11, 8 marks) and the red bars the starting
 		// level (5, 3, 6, 3 marks); these counts must change together with the Max and Baslangic
 		// fields.
-		sSiyah.text = "ıııııııııı".ToString();
-		aSiyah.text = "ıııııııı".ToString();
-		hSiyah.text = "ııııııııııı".ToString();
-		nSiyah.text = "ıııııııı".ToString();
+		sSiyah.text = "ıııııııııı";
+		aSiyah.text = "ıııııııı";
+		hSiyah.text = "ııııııııııı";
+		nSiyah.text = "ıııııııı";
 		
-		sKirmizi.text = "ııııı".ToString();
-		aKirmizi.text = "ııı".ToString();
-		hKirmizi.text = "ıııııı".ToString();
-		nKirmizi.text = "ııı".ToString();
+		sKirmizi.text = "ııııı";
+		aKirmizi.text = "ııı";
+		hKirmizi.text = "ıııııı";
+		nKirmizi.text = "ııı";
 		
 	}
 	

@@ -93,23 +93,23 @@ int SpeedBaslangic;
 	   /// </summary>
 	   public void Update () 
   {
-     aSari.text = PlayerPrefs.GetString("Araba 3 A Sari").ToString();
-     hSari.text = PlayerPrefs.GetString("Araba 3 H Sari").ToString();
-     nSari.text = PlayerPrefs.GetString("Araba 3 N Sari").ToString();
-     sSari.text = PlayerPrefs.GetString("Araba 3 S Sari").ToString();
+     aSari.text = PlayerPrefs.GetString("Araba 3 A Sari");
+     hSari.text = PlayerPrefs.GetString("Araba 3 H Sari");
+     nSari.text = PlayerPrefs.GetString("Araba 3 N Sari");
+     sSari.text = PlayerPrefs.GetString("Araba 3 S Sari");
      
      // These lengths must stay equal to the cap values: eleven for speed and handling, nine for
      // acceleration and nitro.
-     sSiyah.text = "ııııııııııı".ToString();
-     aSiyah.text = "ııııııııı".ToString();
-     hSiyah.text = "ııııııııııı".ToString();
-     nSiyah.text = "ııııııııı".ToString();
+     sSiyah.text = "ııııııııııı";
+     aSiyah.text = "ııııııııı";
+     hSiyah.text = "ııııııııııı";
+     nSiyah.text = "ııııııııı";
      
      // These lengths must stay equal to the starting levels set in the constructor.
-     sKirmizi.text = "ıııııı".ToString();
-     aKirmizi.text = "ıııı".ToString();
-     hKirmizi.text = "ıııııı".ToString();
-     nKirmizi.text = "ıııı".ToString();
+     sKirmizi.text = "ıııııı";
+     aKirmizi.text = "ıııı";
+     hKirmizi.text = "ıııııı";
+     nKirmizi.text = "ıııı";
   }
 	
 	

@@ -87,22 +87,22 @@ public class araba4 : MonoBehaviour
 	/// </summary>
 	public void Update()
 	{                       
-                aSari.text = PlayerPrefs.GetString("Araba 4 A Sari").ToString();           
-		hSari.text = PlayerPrefs.GetString("Araba 4 H Sari").ToString();                      
-		nSari.text = PlayerPrefs.GetString("Araba 4 N Sari").ToString();                      
-		sSari.text = PlayerPrefs.GetString("Araba 4 S Sari").ToString();
+                aSari.text = PlayerPrefs.GetString("Araba 4 A Sari");           
+		hSari.text = PlayerPrefs.GetString("Araba 4 H Sari");                      
+		nSari.text = PlayerPrefs.GetString("Araba 4 N Sari");                      
+		sSari.text = PlayerPrefs.GetString("Araba 4 S Sari");
 		
                 // The Siyah bars have one character per Max level: 13, 10, 10, 9. The Kirmizi bars
                 // have one per starting level: 8, 5, 5, 4. If a Max or Baslangic value changes,
                 // these literals must change with it.
-                sSiyah.text = "ııııııııııııı".ToString();
-                aSiyah.text = "ıııııııııı".ToString();
-                hSiyah.text = "ıııııııııı".ToString();
-                nSiyah.text = "ııııııııı".ToString();
-                sKirmizi.text = "ıııııııı".ToString();
-                aKirmizi.text = "ııııı".ToString();
-                hKirmizi.text = "ııııı".ToString();
-                nKirmizi.text = "ıııı".ToString();                   
+                sSiyah.text = "ııııııııııııı";
+                aSiyah.text = "ıııııııııı";
+                hSiyah.text = "ıııııııııı";
+                nSiyah.text = "ııııııııı";
+                sKirmizi.text = "ıııııııı";
+                aKirmizi.text = "ııııı";
+                hKirmizi.text = "ııııı";
+                nKirmizi.text = "ıııı";                   
 		
 	}
 

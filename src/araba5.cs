@@ -90,22 +90,22 @@ public class araba5 : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		aSari.text = PlayerPrefs.GetString("Araba 5 A Sari").ToString();
-		hSari.text = PlayerPrefs.GetString("Araba 5 H Sari").ToString();
-		nSari.text = PlayerPrefs.GetString("Araba 5 N Sari").ToString();
-		sSari.text = PlayerPrefs.GetString("Araba 5 S Sari").ToString();
+		aSari.text = PlayerPrefs.GetString("Araba 5 A Sari");
+		hSari.text = PlayerPrefs.GetString("Araba 5 H Sari");
+		nSari.text = PlayerPrefs.GetString("Araba 5 N Sari");
+		sSari.text = PlayerPrefs.GetString("Araba 5 S Sari");
 		// Twelve characters, equal to SpeedMax. The acceleration and nitro lines below use 10,
 		// equal to their caps.
-		sSiyah.text = "ıııııııııııı".ToString();
-		aSiyah.text = "ıııııııııı".ToString();
-		hSiyah.text = "ıııııııııııı".ToString();
-		nSiyah.text = "ıııııııııı".ToString();
+		sSiyah.text = "ıııııııııııı";
+		aSiyah.text = "ıııııııııı";
+		hSiyah.text = "ıııııııııııı";
+		nSiyah.text = "ıııııııııı";
 		// Seven characters, equal to SpeedBaslangic. The acceleration and nitro lines below use 5,
 		// equal to their starting levels.
-		sKirmizi.text = "ııııııı".ToString();
-		aKirmizi.text = "ııııı".ToString();
-		hKirmizi.text = "ııııııı".ToString();
-		nKirmizi.text = "ııııı".ToString();
+		sKirmizi.text = "ııııııı";
+		aKirmizi.text = "ııııı";
+		hKirmizi.text = "ııııııı";
+		nKirmizi.text = "ııııı";
 	}
 	
 	public virtual void SpeedKayit()

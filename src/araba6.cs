@@ -429,18 +429,18 @@ public class araba6 : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        aSari.text  = PlayerPrefs.GetString("Araba 6 A Sari").ToString();
-        hSari.text  = PlayerPrefs.GetString("Araba 6 H Sari").ToString();
-        nSari.text  = PlayerPrefs.GetString("Araba 6 N Sari").ToString();
-        sSari.text  = PlayerPrefs.GetString("Araba 6 S Sari").ToString();
-        sSiyah.text  = "ııııııııııııı".ToString();
-        aSiyah.text  = "ııııııııı".ToString();
-        hSiyah.text  = "ıııııııııııı".ToString();
-        nSiyah.text  = "ıııııııııı".ToString();
-        sKirmizi.text  = "ıııııııı".ToString();
-        aKirmizi.text  = "ıııı".ToString();
-        hKirmizi.text  = "ııııııı".ToString();
-        nKirmizi.text  = "ııııı".ToString();
+        aSari.text  = PlayerPrefs.GetString("Araba 6 A Sari");
+        hSari.text  = PlayerPrefs.GetString("Araba 6 H Sari");
+        nSari.text  = PlayerPrefs.GetString("Araba 6 N Sari");
+        sSari.text  = PlayerPrefs.GetString("Araba 6 S Sari");
+        sSiyah.text  = "ııııııııııııı";
+        aSiyah.text  = "ııııııııı";
+        hSiyah.text  = "ıııııııııııı";
+        nSiyah.text  = "ıııııııııı";
+        sKirmizi.text  = "ıııııııı";
+        aKirmizi.text  = "ıııı";
+        hKirmizi.text  = "ııııııı";
+        nKirmizi.text  = "ııııı";
     }
     public virtual void SpeedKayit()
     {

@@ -68,22 +68,22 @@ public class araba7 : MonoBehaviour {
 	/// shows on the next frame without an explicit redraw.
 	/// </summary>
 	public virtual void Update () {
-		aSari.text = PlayerPrefs.GetString("Araba 7 A Sari").ToString();
-		hSari.text = PlayerPrefs.GetString("Araba 7 H Sari").ToString();
-		nSari.text = PlayerPrefs.GetString("Araba 7 N Sari").ToString();
-		sSari.text = PlayerPrefs.GetString("Araba 7 S Sari").ToString();
+		aSari.text = PlayerPrefs.GetString("Araba 7 A Sari");
+		hSari.text = PlayerPrefs.GetString("Araba 7 H Sari");
+		nSari.text = PlayerPrefs.GetString("Araba 7 N Sari");
+		sSari.text = PlayerPrefs.GetString("Araba 7 S Sari");
 		// The black bars are fixed at the cap length: 14 characters for speed, matching SpeedMax,
 		// and 11 for the others, matching their max. They must change along with the Max fields.
-		sSiyah.text = "ıııııııııııııı".ToString();
-		aSiyah.text = "ııııııııııı".ToString();
-		hSiyah.text = "ııııııııııı".ToString();
-		nSiyah.text = "ııııııııııı".ToString();
+		sSiyah.text = "ıııııııııııııı";
+		aSiyah.text = "ııııııııııı";
+		hSiyah.text = "ııııııııııı";
+		nSiyah.text = "ııııııııııı";
 		// The red bars are fixed at the starting level: 9 for speed and 6 for the others, matching
 		// the Baslangic fields.
-		sKirmizi.text = "ııııııııı".ToString();
-		aKirmizi.text = "ıııııı".ToString();
-		hKirmizi.text = "ıııııı".ToString();
-		nKirmizi.text = "ıııııı".ToString();
+		sKirmizi.text = "ııııııııı";
+		aKirmizi.text = "ıııııı";
+		hKirmizi.text = "ıııııı";
+		nKirmizi.text = "ıııııı";
 		//ARABA SON
 	}
 	/// <summary>

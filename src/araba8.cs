@@ -73,20 +73,20 @@ public class araba8 : MonoBehaviour {
 	
 	// Each saved bar text gains one character per purchase, so its length tracks the level: 8
 	// characters at the starting level 8, 13 at the cap. Nitro starts at 7 and caps at 12.
-	aSari.text = PlayerPrefs.GetString("Araba 8 A Sari").ToString();
-	hSari.text = PlayerPrefs.GetString("Araba 8 H Sari").ToString();
-	nSari.text = PlayerPrefs.GetString("Araba 8 N Sari").ToString();
-    sSari.text = PlayerPrefs.GetString("Araba 8 S Sari").ToString();
+	aSari.text = PlayerPrefs.GetString("Araba 8 A Sari");
+	hSari.text = PlayerPrefs.GetString("Araba 8 H Sari");
+	nSari.text = PlayerPrefs.GetString("Araba 8 N Sari");
+    sSari.text = PlayerPrefs.GetString("Araba 8 S Sari");
 	// The black texts are fixed at the cap length: 13 characters, or 12 for nitro. The red texts
 	// are fixed at the starting length: 8, or 7 for nitro. These do not follow the saved values.
-	sSiyah.text = ("ııııııııııııı").ToString();
-	aSiyah.text = ("ııııııııııııı").ToString();
-	hSiyah.text = ("ııııııııııııı").ToString();
-	nSiyah.text = ("ıııııııııııı").ToString();
-	sKirmizi.text = ("ıııııııı").ToString();
-	aKirmizi.text = ("ıııııııı").ToString();
-	hKirmizi.text = ("ıııııııı").ToString();
-	nKirmizi.text = ("ııııııı").ToString();
+	sSiyah.text = "ııııııııııııı";
+	aSiyah.text = "ııııııııııııı";
+	hSiyah.text = "ııııııııııııı";
+	nSiyah.text = "ıııııııııııı";
+	sKirmizi.text = "ıııııııı";
+	aKirmizi.text = "ıııııııı";
+	hKirmizi.text = "ıııııııı";
+	nKirmizi.text = "ııııııı";
 	}
 	
 	public void SpeedKayit(){

@@ -77,22 +77,22 @@ public class araba9 : UnityEngine.MonoBehaviour {
     /// call. The saved bar is the stored string.
     /// </summary>
     public virtual void Update() {
-        aSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 A Sari").ToString();
-        hSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 H Sari").ToString();
-        nSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 N Sari").ToString();
-        sSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 S Sari").ToString();
+        aSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 A Sari");
+        hSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 H Sari");
+        nSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 N Sari");
+        sSari.text = UnityEngine.PlayerPrefs.GetString("Araba 9 S Sari");
         // The fixed lengths match the Max fields (16, 15, 14, 13 for S, A, H, N), so this bar
         // shows the full scale.
-        sSiyah.text = "ıııııııııııııııı".ToString();
-        aSiyah.text = "ııııııııııııııı".ToString();
-        hSiyah.text = "ıııııııııııııı".ToString();
-        nSiyah.text = "ııııııııııııı".ToString();
+        sSiyah.text = "ıııııııııııııııı";
+        aSiyah.text = "ııııııııııııııı";
+        hSiyah.text = "ıııııııııııııı";
+        nSiyah.text = "ııııııııııııı";
         // The fixed lengths match the Baslangic fields (11, 10, 9, 8), so this bar shows the
         // starting level.
-        sKirmizi.text = "ııııııııııı".ToString();
-        aKirmizi.text = "ıııııııııı".ToString();
-        hKirmizi.text = "ııııııııı".ToString();
-        nKirmizi.text = "ıııııııı".ToString();
+        sKirmizi.text = "ııııııııııı";
+        aKirmizi.text = "ıııııııııı";
+        hKirmizi.text = "ııııııııı";
+        nKirmizi.text = "ıııııııı";
     }
 
     /// <summary>
