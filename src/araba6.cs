@@ -38,44 +38,44 @@ public class araba6 : MonoBehaviour
         if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") != AccelerationMax)
         {
             if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 3)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(400)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 400);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 4)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(500)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 500);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 5)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(600)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 600);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 6)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(700)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 700);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 7)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(800)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 800);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 8)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(900)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 900);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 9)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1000)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1000);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 10)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1100)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1100);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 11)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1200)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1200);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 12)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1300)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1300);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 13)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1400)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1400);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 14)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1500)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1500);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 15)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1600)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1600);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 16)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1700)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1700);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 17)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1800)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1800);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 18)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(1900)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 1900);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 19)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(2000)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 2000);
             else if (PlayerPrefs.GetInt("Araba 6 A Upgrade level") == 20)
-                buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(0)));
+                buttonlar.BroadcastMessage("AccelerationBuyButton", 0);
         }
         else
-            buttonlar.BroadcastMessage("AccelerationBuyButton", ((object)(0)));
+            buttonlar.BroadcastMessage("AccelerationBuyButton", 0);
     }
     public virtual void HandlingKayit()
     {
@@ -94,44 +94,44 @@ public class araba6 : MonoBehaviour
         if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") != HandlingMax)
         {
             if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 3)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(400)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 400);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 4)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(500)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 500);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 5)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(600)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 600);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 6)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(700)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 700);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 7)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(800)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 800);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 8)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(900)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 900);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 9)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1000)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1000);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 10)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1100)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1100);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 11)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1200)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1200);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 12)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1300)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1300);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 13)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1400)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1400);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 14)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1500)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1500);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 15)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1600)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1600);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 16)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1700)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1700);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 17)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1800)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1800);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 18)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(1900)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 1900);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 19)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(2000)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 2000);
             else if (PlayerPrefs.GetInt("Araba 6 H Upgrade level") == 20)
-                buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(0)));
+                buttonlar.BroadcastMessage("HandlingBuyButton", 0);
         }
         else
-            buttonlar.BroadcastMessage("HandlingBuyButton", ((object)(0)));
+            buttonlar.BroadcastMessage("HandlingBuyButton", 0);
     }
     public virtual void NitroKayit()
     {
@@ -150,44 +150,44 @@ public class araba6 : MonoBehaviour
         if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") != NitroMax)
         {
             if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 3)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(400)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 400);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 4)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(500)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 500);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 5)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(600)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 600);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 6)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(700)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 700);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 7)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(800)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 800);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 8)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(900)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 900);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 9)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1000)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1000);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 10)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1100)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1100);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 11)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1200)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1200);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 12)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1300)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1300);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 13)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1400)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1400);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 14)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1500)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1500);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 15)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1600)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1600);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 16)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1700)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1700);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 17)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1800)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1800);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 18)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(1900)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 1900);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 19)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(2000)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 2000);
             else if (PlayerPrefs.GetInt("Araba 6 N Upgrade level") == 20)
-                buttonlar.BroadcastMessage("NitroBuyButton", ((object)(0)));
+                buttonlar.BroadcastMessage("NitroBuyButton", 0);
         }
         else
-            buttonlar.BroadcastMessage("NitroBuyButton", ((object)(0)));
+            buttonlar.BroadcastMessage("NitroBuyButton", 0);
     }
     /// <summary>
     /// The name is stored exactly as given. SonRenk only recognises "renk1" to "renk12"; any other
@@ -229,7 +229,7 @@ public class araba6 : MonoBehaviour
         {
             // An unknown or missing colour is replaced in storage with renk1, so the next load
             // finds a valid value.
-            PlayerPrefs.SetString("Son renk araba 6", ((string)("renk1")));
+            PlayerPrefs.SetString("Son renk araba 6", "renk1");
             renk1();
         }
     }
@@ -314,7 +314,7 @@ public class araba6 : MonoBehaviour
         else
         {
             // A missing or unknown wheel name is replaced in storage with teker1.
-            PlayerPrefs.SetString("Son teker araba 6", ((string)("teker1")));
+            PlayerPrefs.SetString("Son teker araba 6", "teker1");
             wheel1();
         }
     }
@@ -401,10 +401,10 @@ public class araba6 : MonoBehaviour
             PlayerPrefs.SetInt("Araba 6 A Upgrade level", AccelerationBaslangic);
             PlayerPrefs.SetInt("Araba 6 H Upgrade level", HandlingBaslangic);
             PlayerPrefs.SetInt("Araba 6 N Upgrade level", NitroBaslangic);
-            PlayerPrefs.SetString("Araba 6 S Sari", ((string)("ıııııııı")));
-            PlayerPrefs.SetString("Araba 6 A Sari", ((string)("ıııı")));
-            PlayerPrefs.SetString("Araba 6 H Sari", ((string)("ııııııı")));
-            PlayerPrefs.SetString("Araba 6 N Sari", ((string)("ııııı")));
+            PlayerPrefs.SetString("Araba 6 S Sari", "ıııııııı");
+            PlayerPrefs.SetString("Araba 6 A Sari", "ıııı");
+            PlayerPrefs.SetString("Araba 6 H Sari", "ııııııı");
+            PlayerPrefs.SetString("Araba 6 N Sari", "ııııı");
         }
         // This runs on every start, not only the first, so the saved wheel, colour and button
         // prices are re-applied each time the scene loads.
@@ -468,43 +468,43 @@ public class araba6 : MonoBehaviour
             // 900. A level of 20, or one not listed (below 3 or above 20), sends nothing at all,
             // so the button keeps whatever price it last received.
             if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 3)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(400)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 400);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 4)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(500)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 500);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 5)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(600)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 600);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 6)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(700)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 700);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 7)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(800)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 800);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 8)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(900)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 900);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 9)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1000)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1000);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 10)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1100)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1100);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 11)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1200)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1200);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 12)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1300)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1300);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 13)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1400)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1400);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 14)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1500)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1500);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 15)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1600)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1600);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 16)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1700)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1700);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 17)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1800)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1800);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 18)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(1900)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 1900);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 19)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(2000)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 2000);
             else if (PlayerPrefs.GetInt("Araba 6 S Upgrade level") == 20)
-                buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(0)));
+                buttonlar.BroadcastMessage("SpeedBuyButton", 0);
         }
         else
-            buttonlar.BroadcastMessage("SpeedBuyButton", ((object)(0)));
+            buttonlar.BroadcastMessage("SpeedBuyButton", 0);
     }
 }
