@@ -78,8 +78,8 @@ public class oyuniciButtonlar : MonoBehaviour
 		FinalObjeler.SetActive(true);
 		finalYazi.text = "Win";
 		sonucYazi.text = "You win";
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
+		sureYazi.text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
+		sureYazi.text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
 		// The win and race counters are kept as running totals across sessions.
 		PlayerPrefs.SetInt("win", PlayerPrefs.GetInt("win") + 1);
 		PlayerPrefs.SetInt("race", PlayerPrefs.GetInt("race") + 1);
@@ -163,8 +163,8 @@ public class oyuniciButtonlar : MonoBehaviour
 		FinalObjeler.SetActive(true);
 		finalYazi.text = "Lose";
 		sonucYazi.text = "You lose";
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
+		sureYazi.text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
+		sureYazi.text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
 		PlayerPrefs.SetInt("lose", PlayerPrefs.GetInt("lose") + 1);
 		PlayerPrefs.SetInt("race", PlayerPrefs.GetInt("race") + 1);
 		// A loss pays the plain yarisPara and no tokens.

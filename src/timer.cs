@@ -28,13 +28,13 @@ public class timer : MonoBehaviour
         resumeButtonBasildi = false;
         finish = false;
         race = false;
-        ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = raceTime.ToString();
+        raceTimeText.GetComponent<TextMesh>().text = raceTime.ToString();
         pause = false;
 
         if (Application.loadedLevelName == "sceneC")
         {
             tmp = GameObject.Find("geriSayimC");
-            ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+            raceTimeText.GetComponent<TextMesh>().text = "wait";
         }
 
         else if (Application.loadedLevelName == "scene")
@@ -63,17 +63,17 @@ public class timer : MonoBehaviour
 
                 if (raceTime > 3)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+                    raceTimeText.GetComponent<TextMesh>().text = "wait";
                 }
 
                 else if (raceTime >= 1 && raceTime < 4)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = Mathf.Round(raceTime).ToString();
+                    raceTimeText.GetComponent<TextMesh>().text = Mathf.Round(raceTime).ToString();
                 }
 
                 else if (raceTime >= 0 && raceTime < 0.5f)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "Go";
+                    raceTimeText.GetComponent<TextMesh>().text = "Go";
                     playerCar.isKinematic = false;
                     playerCar.WakeUp();
                     race = true;
@@ -81,14 +81,14 @@ public class timer : MonoBehaviour
 
                 else if (raceTime < 0 && pause == false)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
+                    raceTimeText.GetComponent<TextMesh>().text = string.Empty;
                     raceTimer();
 
                     // After a resume, the cars are made non-kinematic again once and the flag is
                     // cleared.
                     if (resumeButtonBasildi == a)
                     {
-                        ((Rigidbody)rakipCar.GetComponent(typeof(Rigidbody))).isKinematic = false;
+                        rakipCar.GetComponent<Rigidbody>().isKinematic = false;
                         playerCar.rigidbody.isKinematic = false;
                         resumeButtonBasildi = false;
                     }
@@ -97,7 +97,7 @@ public class timer : MonoBehaviour
 
             else
             {
-                ((Rigidbody)rakipCar.GetComponent(typeof(Rigidbody))).isKinematic = true;
+                rakipCar.GetComponent<Rigidbody>().isKinematic = true;
                 playerCar.rigidbody.isKinematic = true;
             }
         }
@@ -109,24 +109,24 @@ public class timer : MonoBehaviour
                 // In sceneC the countdown is read from the "geriSayimC" text. While it says
                 // "wait", raceTime keeps its previous value. Any other text must parse as a
                 // number.
-                geriSayim = ((TextMesh)tmp.GetComponent(typeof(TextMesh))).text;
+                geriSayim = tmp.GetComponent<TextMesh>().text;
 
                 if (geriSayim != "wait")
                     raceTime = (float)System.Convert.ToDouble(geriSayim);
 
                 if (raceTime > 3) 
                 {
-                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+                    raceTimeText.GetComponent<TextMesh>().text = "wait";
                 }
 
                 else if (raceTime >= 1 && raceTime < 4)
                 {
-                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = Mathf.Round(raceTime).ToString();
+                    raceTimeText.GetComponent<TextMesh>().text = Mathf.Round(raceTime).ToString();
                 }
 
                 else if (raceTime >= 0 && raceTime < 0.5f)
                 {
-                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = "Go";
+                    raceTimeText.GetComponent<TextMesh>().text = "Go";
                     playerCar.isKinematic = false;
                     playerCar.WakeUp();
                     race = true;
@@ -134,7 +134,7 @@ public class timer : MonoBehaviour
 
                 else if (raceTime < 0 && pause == false)
                 {
-                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
+                    raceTimeText.GetComponent<TextMesh>().text = string.Empty;
                     raceTimer();
 
                     if (resumeButtonBasildi == a)
@@ -159,17 +159,17 @@ public class timer : MonoBehaviour
 
                 if (raceTime > 3)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "wait";
+                    raceTimeText.GetComponent<TextMesh>().text = "wait";
                 }
 
                 else if (raceTime >= 1 && raceTime < 4)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = Mathf.Round(raceTime).ToString();
+                    raceTimeText.GetComponent<TextMesh>().text = Mathf.Round(raceTime).ToString();
                 }
 
                 else if (raceTime >= 0 && raceTime < 0.5f)
                 {
-                    ((TextMesh)raceTimeText.GetComponent(typeof(TextMesh))).text = "Go";
+                    raceTimeText.GetComponent<TextMesh>().text = "Go";
                     playerCar.isKinematic = false;
                     playerCar.WakeUp();
                     race = true;
@@ -177,7 +177,7 @@ public class timer : MonoBehaviour
 
                 else if (raceTime < 0 && pause == false)
                 {
-                    ((TextMesh) raceTimeText.GetComponent(typeof(TextMesh))).text = string.Empty;
+                    raceTimeText.GetComponent<TextMesh>().text = string.Empty;
                     raceTimer();
 
                     if (resumeButtonBasildi == a)
@@ -203,7 +203,7 @@ public class timer : MonoBehaviour
 		saniye = (int) (timeScore - (dakika * 60));
 		salise = (int) (timeScore * 100);
 		salise = salise % 100;
-		((TextMesh) timeDisplay.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", dakika, saniye, salise);
-		((TextMesh) timeDisplay.GetComponent(typeof(TextMesh))).text = "time: " + string.Empty + dakika + ":" + saniye + ":" + salise + "    |";
+		timeDisplay.GetComponent<TextMesh>().text = string.Format("{0:00}:{1:00}:{02:00}", dakika, saniye, salise);
+		timeDisplay.GetComponent<TextMesh>().text = "time: " + string.Empty + dakika + ":" + saniye + ":" + salise + "    |";
 	}
 }
