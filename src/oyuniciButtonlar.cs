@@ -79,7 +79,7 @@ public class oyuniciButtonlar : MonoBehaviour
 		finalYazi.text = "Win";
 		sonucYazi.text = "You win";
 		sureYazi.text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
-		sureYazi.text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
+		sureYazi.text = timer.dakika + ":" + timer.saniye + ":" + timer.salise;
 		// The win and race counters are kept as running totals across sessions.
 		PlayerPrefs.SetInt("win", PlayerPrefs.GetInt("win") + 1);
 		PlayerPrefs.SetInt("race", PlayerPrefs.GetInt("race") + 1);
@@ -164,7 +164,7 @@ public class oyuniciButtonlar : MonoBehaviour
 		finalYazi.text = "Lose";
 		sonucYazi.text = "You lose";
 		sureYazi.text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
-		sureYazi.text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
+		sureYazi.text = timer.dakika + ":" + timer.saniye + ":" + timer.salise;
 		PlayerPrefs.SetInt("lose", PlayerPrefs.GetInt("lose") + 1);
 		PlayerPrefs.SetInt("race", PlayerPrefs.GetInt("race") + 1);
 		// A loss pays the plain yarisPara and no tokens.

@@ -204,6 +204,6 @@ public class timer : MonoBehaviour
 		salise = (int) (timeScore * 100);
 		salise = salise % 100;
 		timeDisplay.GetComponent<TextMesh>().text = string.Format("{0:00}:{1:00}:{02:00}", dakika, saniye, salise);
-		timeDisplay.GetComponent<TextMesh>().text = "time: " + string.Empty + dakika + ":" + saniye + ":" + salise + "    |";
+		timeDisplay.GetComponent<TextMesh>().text = "time: " + dakika + ":" + saniye + ":" + salise + "    |";
 	}
 }
