@@ -48,10 +48,8 @@ public class oyuniciButtonlar : MonoBehaviour
 
     public virtual void Update()
     {
-        bool a = true;
-
         // Runs once the race has ended and waits until finishLine.Kazanan names a winner.
-        if (yarisBitti == a)
+        if (yarisBitti == true)
         {
             if (finishLine.Kazanan == "Ben")
             {

@@ -52,7 +52,6 @@ public class timer : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool a = true;
         string geriSayim;
 
         if (Application.loadedLevelName == "scene")
@@ -86,7 +85,7 @@ public class timer : MonoBehaviour
 
                     // After a resume, the cars are made non-kinematic again once and the flag is
                     // cleared.
-                    if (resumeButtonBasildi == a)
+                    if (resumeButtonBasildi == true)
                     {
                         rakipCar.GetComponent<Rigidbody>().isKinematic = false;
                         playerCar.rigidbody.isKinematic = false;
@@ -137,7 +136,7 @@ public class timer : MonoBehaviour
                     raceTimeText.GetComponent<TextMesh>().text = string.Empty;
                     raceTimer();
 
-                    if (resumeButtonBasildi == a)
+                    if (resumeButtonBasildi == true)
                     {
                         playerCar.rigidbody.isKinematic = false;
                         resumeButtonBasildi = false;
@@ -180,7 +179,7 @@ public class timer : MonoBehaviour
                     raceTimeText.GetComponent<TextMesh>().text = string.Empty;
                     raceTimer();
 
-                    if (resumeButtonBasildi == a)
+                    if (resumeButtonBasildi == true)
                     {
                         playerCar.rigidbody.isKinematic = false;
                         resumeButtonBasildi = false;
