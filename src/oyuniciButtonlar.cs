@@ -66,8 +66,7 @@ public class oyuniciButtonlar : MonoBehaviour
         }
         else
         {
-            bool b = AdMob.isInterstitalReady();
-            Debug.Log("is interstitial ready? " + b);
+            Debug.Log("is interstitial ready? " + AdMob.isInterstitalReady());
         }
     }
 
