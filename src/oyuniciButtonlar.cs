@@ -48,10 +48,8 @@ public class oyuniciButtonlar : MonoBehaviour
 
     public virtual void Update()
     {
-        bool a = true;
-
         // Runs once the race has ended and waits until finishLine.Kazanan names a winner.
-        if (yarisBitti == a)
+        if (yarisBitti == true)
         {
             if (finishLine.Kazanan == "Ben")
             {
@@ -68,8 +66,7 @@ public class oyuniciButtonlar : MonoBehaviour
         }
         else
         {
-            bool b = AdMob.isInterstitalReady();
-            Debug.Log("is interstitial ready? " + b);
+            Debug.Log("is interstitial ready? " + AdMob.isInterstitalReady());
         }
     }
 
@@ -78,8 +75,8 @@ public class oyuniciButtonlar : MonoBehaviour
 		FinalObjeler.SetActive(true);
 		finalYazi.text = "Win";
 		sonucYazi.text = "You win";
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
+		sureYazi.text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
+		sureYazi.text = timer.dakika + ":" + timer.saniye + ":" + timer.salise;
 		// The win and race counters are kept as running totals across sessions.
 		PlayerPrefs.SetInt("win", PlayerPrefs.GetInt("win") + 1);
 		PlayerPrefs.SetInt("race", PlayerPrefs.GetInt("race") + 1);
@@ -163,8 +160,8 @@ public class oyuniciButtonlar : MonoBehaviour
 		FinalObjeler.SetActive(true);
 		finalYazi.text = "Lose";
 		sonucYazi.text = "You lose";
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
-		((TextMesh) sureYazi.GetComponent(typeof(TextMesh))).text = string.Empty + timer.dakika + ":" + timer.saniye + ":" + timer.salise;
+		sureYazi.text = string.Format("{0:00}:{1:00}:{02:00}", timer.dakika, timer.saniye, timer.salise);
+		sureYazi.text = timer.dakika + ":" + timer.saniye + ":" + timer.salise;
 		PlayerPrefs.SetInt("lose", PlayerPrefs.GetInt("lose") + 1);
 		PlayerPrefs.SetInt("race", PlayerPrefs.GetInt("race") + 1);
 		// A loss pays the plain yarisPara and no tokens.
