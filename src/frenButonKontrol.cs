@@ -12,27 +12,27 @@ public virtual void Update () {
 	 /// Displays "0" and sends "frenCek" to every script on the player and its children.
 	 /// </summary>
 	 public virtual void frenCek(){
-	((TextMesh)GetComponent(typeof(TextMesh))).text="0";
+	GetComponent<TextMesh>().text="0";
 	oyuncu.BroadcastMessage("frenCek");
 	}
 	 /// <summary>
 	 /// Displays "1" and sends "frenYap" to the player hierarchy.
 	 /// </summary>
 	 public virtual void fren(){
-	((TextMesh)GetComponent(typeof(TextMesh))).text="1";
+	GetComponent<TextMesh>().text="1";
 	oyuncu.BroadcastMessage("frenYap");
 	}
 		 /// <summary>
 		 /// Steering buttons only change the displayed text; they send nothing.
 		 /// </summary>
 		 public virtual void solButton(){
-	((TextMesh)GetComponent(typeof(TextMesh))).text="-1";
+	GetComponent<TextMesh>().text="-1";
 	}
 	 public virtual void sagButton(){
-	((TextMesh)GetComponent(typeof(TextMesh))).text="1";
+	GetComponent<TextMesh>().text="1";
 	}
 	
 	 public virtual void ButtonSifirla(){
-	((TextMesh)GetComponent(typeof(TextMesh))).text="0";
+	GetComponent<TextMesh>().text="0";
 	}
 }

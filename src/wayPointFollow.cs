@@ -91,7 +91,7 @@ if(yon=="gelis"){
 	takipEt=true;
 	takipSure=2;
 	speed=UnityEngine.Random.Range(6,10);
-	((Rigidbody)GetComponent(typeof(Rigidbody))).isKinematic=true;
+	GetComponent<Rigidbody>().isKinematic=true;
 		}}
 	
 }
@@ -104,7 +104,7 @@ public virtual void OnCollisionEnter(Collision nesne){
 	              // Pushes away from the contact point with a force of 200, wherever the hit is.
 	              ContactPoint contact = nesne.contacts[0];
                      takipEt=false;
-					((Rigidbody)GetComponent(typeof(Rigidbody))).isKinematic=false;
+					GetComponent<Rigidbody>().isKinematic=false;
 			     rigidbody.AddForce((transform.position-contact.point).normalized*200);}
 		 } 
 }
