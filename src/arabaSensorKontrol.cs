@@ -24,17 +24,15 @@ public class arabaSensorKontrol : MonoBehaviour
     {
         // Low-pass filter: each frame moves curAc toward the device tilt by deltaTime/smooth.
         curAc = Vector3.Lerp(curAc, Input.acceleration, Time.deltaTime / smooth);
-        var tempFloat = -curAc.x / 5;
-        var tempQuat = kamera.transform.localRotation;
+        var kameraDonus = kamera.transform.localRotation;
         // Writes the raw quaternion z without normalising it. This gives a small camera roll
         // against the filtered tilt, e.g. x = 0.5 gives z = -0.1.
-        tempQuat.z = tempFloat;
-        kamera.transform.localRotation = tempQuat;
+        kameraDonus.z = -curAc.x / 5;
+        kamera.transform.localRotation = kameraDonus;
         // Sideways slide uses the raw, unfiltered acceleration at 10 units per second per unit of
         // tilt, and the position has no clamp.
-        var tempFloat2 = transform.localPosition.x + Time.deltaTime * 10 * Input.acceleration.x;
-        var tempVect = transform.localPosition;
-        tempVect.x = tempFloat2;
-        transform.localPosition = tempVect;
+        var pos = transform.localPosition;
+        pos.x = transform.localPosition.x + Time.deltaTime * 10 * Input.acceleration.x;
+        transform.localPosition = pos;
     }
 }
