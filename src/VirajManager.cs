@@ -13,7 +13,7 @@ public class VirajManager : MonoBehaviour
 	{
 		// The int overload of Random.Range excludes its maximum, so the result lies between 1 and
 		// 6.
-		int a = UnityEngine.Random.Range(1, 7);
+		UnityEngine.Random.Range(1, 7);
 	}
 
 	public virtual void Main()
