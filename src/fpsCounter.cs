@@ -33,7 +33,7 @@ public class fpsCounter : MonoBehaviour
 		if( timeleft <= 0.0 )
 		{
 			// display two fractional digits (f2 format)
-			guiText.text = string.Empty + (accum / frames).ToString("f2");
+			guiText.text = (accum / frames).ToString("f2");
 			timeleft = updateInterval;
 			accum = 0.0f;
 			frames = 0;
