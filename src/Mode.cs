@@ -5,7 +5,7 @@ using UnityEngine;
 public enum Mode
 {
     /// <summary>
-    /// No code shown here reads these values; keep the order if they are saved by index.
+    /// hizalama places its object by these values; keep the order if they are saved by index.
     /// </summary>
     Left, 
     Right, 
