@@ -20,7 +20,7 @@ int NitroMax = 8;
 		
 		
 		// Wheel and paint are applied before the stat messages; the two groups touch different
-		// objects, so the order between them carries no dependency in the shown code.
+		// objects, so the order between them carries no dependency.
 		SonWheel();
 		SonRenk();
 		SonSpeed();

@@ -14,7 +14,7 @@ public class oyunAraba8 : MonoBehaviour
 	public GameObject araba;
  
 	/// <summary>
-	/// These caps are not read by any of the methods shown. The level maps below run up to 20
+	/// These caps are not read by any method in this class. The level maps below run up to 20
 	/// whatever the values here.
 	/// </summary>
 	private int SpeedMax = 13;
