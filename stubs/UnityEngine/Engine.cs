@@ -46,7 +46,6 @@ namespace UnityEngine
 			Clear();
 			said.Clear();
 			debug.Clear();
-			Time.time = 0;
 			Time.timeScale = 1;
 			Application.loadedLevelName = "";
 			Application.levelToLoad = null;
@@ -115,7 +114,6 @@ namespace UnityEngine
 			frame++;
 			float dt = frameTime;
 			Time.deltaTime = dt * Time.timeScale;
-			Time.time += Time.deltaTime;
 			// WaitForSeconds counts game time; while the game is stopped (timeScale 0) it counts
 			// the frame's own time, so that a coroutine that restores the time scale can finish.
 			waitClock += Time.timeScale == 0 ? dt : Time.deltaTime;

@@ -237,7 +237,6 @@ namespace UnityEngine
 
 	public class Texture : Object
 	{
-		public Texture() { }
 		/// <summary>A blank placeholder texture, known by its name.</summary>
 		public Texture(string name) { this.name = name; }
 	}
