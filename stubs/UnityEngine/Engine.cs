@@ -13,7 +13,6 @@ namespace UnityEngine
 		public const float frameTime = 0.02f;
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
-		internal static readonly List<string> debug = new List<string>();
 		static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
 		static readonly List<Routine> routines = new List<Routine>();
 		static readonly List<KeyValuePair<Object, float>> doomed = new List<KeyValuePair<Object, float>>();
@@ -45,7 +44,6 @@ namespace UnityEngine
 		{
 			Clear();
 			said.Clear();
-			debug.Clear();
 			Time.timeScale = 1;
 			Application.loadedLevelName = "";
 			Application.levelToLoad = null;

@@ -343,7 +343,8 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static void Log(object message) { Engine.debug.Add(Convert.ToString(message)); }
+		/// <summary>Shows nothing: the log is not printed here.</summary>
+		public static void Log(object message) { }
 	}
 
 	public static class Gizmos
