@@ -72,7 +72,7 @@ namespace UnityEngine
 			return list;
 		}
 
-		static Vector3 Gap(Collider a, Collider b)
+		static Vector3 Overlap(Collider a, Collider b)
 		{
 			Vector3 amin = a.min, amax = a.max, bmin = b.min, bmax = b.max;
 			return new Vector3(Math.Min(amax.x, bmax.x) - Math.Max(amin.x, bmin.x),
@@ -101,7 +101,7 @@ namespace UnityEngine
 				foreach (Collider other in all)
 				{
 					if (other == c || other.isTrigger || c.isTrigger || other.rigidbody != null) continue;
-					Vector3 o = Gap(c, other);
+					Vector3 o = Overlap(c, other);
 					if (o.x <= touch || o.y <= touch || o.z <= touch) continue;
 					// Out along the shortest axis, and the body stops along it.
 					Vector3 d = c.transform.position - other.transform.position, v = body.velocity, p = c.transform.position;
@@ -122,7 +122,7 @@ namespace UnityEngine
 					bool moving = a.rigidbody != null && !a.rigidbody.isKinematic || b.rigidbody != null && !b.rigidbody.isKinematic;
 					if (!moving && !a.isTrigger && !b.isTrigger) continue;
 					if (a.rigidbody != null && a.rigidbody == b.rigidbody) continue;
-					Vector3 o = Gap(a, b);
+					Vector3 o = Overlap(a, b);
 					if (o.x < -touch || o.y < -touch || o.z < -touch) continue;
 					if ((a.isTrigger || b.isTrigger) && (o.x <= 0 || o.y <= 0 || o.z <= 0)) continue;
 					now.Add((a, b));
