@@ -24,16 +24,16 @@ namespace Example
 					Console.Error.WriteLine(command + ": missing its argument; " + usage);
 					return 2;
 				}
-				string a = need > 0 ? args[i + 1] : null, b = need > 1 ? args[i + 2] : null;
+				string first = need > 0 ? args[i + 1] : null, second = need > 1 ? args[i + 2] : null;
 				i += need;
-				Console.WriteLine("> " + command + (a == null ? "" : " " + a) + (b == null ? "" : " " + b));
+				Console.WriteLine("> " + command + (first == null ? "" : " " + first) + (second == null ? "" : " " + second));
 				switch (command)
 				{
-					case "tap": Console.Write(game.Tap(a)); break;
-					case "hold": Console.Write(game.Hold(a, Seconds(b))); break;
-					case "wait": Console.Write(game.Wait(Seconds(a))); break;
-					case "type": Console.Write(game.Type(a)); break;
-					case "tilt": Console.Write(game.Tilt(Seconds(a))); break;
+					case "tap": Console.Write(game.Tap(first)); break;
+					case "hold": Console.Write(game.Hold(first, Number(second))); break;
+					case "wait": Console.Write(game.Wait(Number(first))); break;
+					case "type": Console.Write(game.Type(first)); break;
+					case "tilt": Console.Write(game.Tilt(Number(first))); break;
 					case "offline": Console.Write(game.Offline()); break;
 					default:
 						Console.Error.WriteLine("unknown command " + command + "; " + usage);
@@ -43,7 +43,7 @@ namespace Example
 			return 0;
 		}
 
-		static float Seconds(string s)
+		static float Number(string s)
 		{
 			return float.Parse(s, CultureInfo.InvariantCulture);
 		}
