@@ -131,9 +131,9 @@ namespace Example
 			// The race buttons, and the result screen with its own camera.
 			GameObject oyun = Build.Obj("OyunButtonlar");
 			GameObject pause = Build.Obj("PauseButtonlar", null, 0, 0, 0, false);
-			GameObject buttons = Build.Obj("oyuniciButtonlar");
-			Buttons(buttons, new[] { "Pause" }, "OyunButtonlar");
-			Buttons(buttons, new[] { "Resume", "Garage", "RaceAgain", "TouchControl", "SensorControl", "SoundButton" }, "PauseButtonlar");
+			GameObject oyunici = Build.Obj("oyuniciButtonlar");
+			Buttons(oyunici, new[] { "Pause" }, "OyunButtonlar");
+			Buttons(oyunici, new[] { "Resume", "Garage", "RaceAgain", "TouchControl", "SensorControl", "SoundButton" }, "PauseButtonlar");
 			foreach (string b in new[] { "sagButton", "solButton", "fren" })
 			{
 				TextMesh t = Build.Text(b == "fren" ? "frenButton" : b, oyun, "0");
@@ -150,7 +150,7 @@ namespace Example
 			finalKamera.AddComponent<cameraClick2>();
 			Build.Tappable("retry", "Untagged", final, 300, 240);
 			Build.Tappable("garage", "Untagged", final, 500, 240);
-			oyuniciButtonlar ob = buttons.AddComponent<oyuniciButtonlar>();
+			oyuniciButtonlar ob = oyunici.AddComponent<oyuniciButtonlar>();
 			ob.OyunButtonlar = oyun;
 			ob.PauseButtonlar = pause;
 			ob.FinalObjeler = final;
