@@ -227,8 +227,7 @@ namespace Example
 			camera.AddComponent<Camera>();
 			camera.AddComponent<Animation>();
 			camera.AddComponent<AudioSource>();
-			CarCamAround orbit = camera.AddComponent<CarCamAround>();
-			orbit.target = Build.Obj("garage floor", null, 0, 0, 50).transform;
+			camera.AddComponent<CarCamAround>().target = Build.Obj("garage floor", null, 0, 0, 50).transform;
 			cameraClick click = camera.AddComponent<cameraClick>();
 			camera.AddComponent<facebookButton2>();
 			camera.AddComponent<duello>();

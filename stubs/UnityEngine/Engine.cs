@@ -175,8 +175,7 @@ namespace UnityEngine
 
 		static void Call(Component c, string method)
 		{
-			MethodInfo[] found = Methods(c.GetType(), method);
-			foreach (MethodInfo m in found)
+			foreach (MethodInfo m in Methods(c.GetType(), method))
 				if (m.GetParameters().Length == 0) { Invoke(c, m, new object[0]); return; }
 		}
 
