@@ -50,7 +50,7 @@ namespace Example
 			return b.target;
 		}
 
-		/// <summary>A line on the race, printed after each command there; null elsewhere.</summary>
+		/// <summary>A line on the race or on the slots screen, printed after each command there; null elsewhere.</summary>
 		public static string Status()
 		{
 			GameObject reels = GameObject.Find("slotsButtonlar");

@@ -1,4 +1,4 @@
-// Test helpers: a fresh game on a new install, the lobby's texts and the saved values.
+// Test helpers: a fresh game past the intro, the lobby's texts and the saved values.
 using Example;
 using UnityEngine;
 using Xunit;
@@ -9,7 +9,7 @@ namespace Tests
 {
 	static class Play
 	{
-		/// <summary>A game on empty PlayerPrefs; the values given are saved first, then it starts in the lobby.</summary>
+		/// <summary>A game on empty PlayerPrefs but for the first-launch flag (so no intro); the values given are saved first, then it starts in the lobby.</summary>
 		public static Game Lobby(params (string key, object value)[] saved)
 		{
 			Game game = new Game(null);
