@@ -13,7 +13,6 @@ namespace UnityEngine
 		public const float frameTime = 0.02f;
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
-		internal static readonly List<string> debug = new List<string>();
 		static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
 		static readonly List<Routine> routines = new List<Routine>();
 		static readonly List<KeyValuePair<Object, float>> doomed = new List<KeyValuePair<Object, float>>();
@@ -45,8 +44,6 @@ namespace UnityEngine
 		{
 			Clear();
 			said.Clear();
-			debug.Clear();
-			Time.time = 0;
 			Time.timeScale = 1;
 			Application.loadedLevelName = "";
 			Application.levelToLoad = null;
@@ -115,7 +112,6 @@ namespace UnityEngine
 			frame++;
 			float dt = frameTime;
 			Time.deltaTime = dt * Time.timeScale;
-			Time.time += Time.deltaTime;
 			// WaitForSeconds counts game time; while the game is stopped (timeScale 0) it counts
 			// the frame's own time, so that a coroutine that restores the time scale can finish.
 			waitClock += Time.timeScale == 0 ? dt : Time.deltaTime;
@@ -179,8 +175,7 @@ namespace UnityEngine
 
 		static void Call(Component c, string method)
 		{
-			MethodInfo[] found = Methods(c.GetType(), method);
-			foreach (MethodInfo m in found)
+			foreach (MethodInfo m in Methods(c.GetType(), method))
 				if (m.GetParameters().Length == 0) { Invoke(c, m, new object[0]); return; }
 		}
 

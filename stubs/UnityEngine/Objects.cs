@@ -237,7 +237,6 @@ namespace UnityEngine
 
 	public class Texture : Object
 	{
-		public Texture() { }
 		/// <summary>A blank placeholder texture, known by its name.</summary>
 		public Texture(string name) { this.name = name; }
 	}
@@ -344,7 +343,8 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static void Log(object message) { Engine.debug.Add(Convert.ToString(message)); }
+		/// <summary>Shows nothing: the log is not printed here.</summary>
+		public static void Log(object message) { }
 	}
 
 	public static class Gizmos
